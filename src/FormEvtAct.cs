@@ -19,7 +19,7 @@ namespace ICON_ST_I_Setup_Tool
             /// Order matters: the pairing check picks short-circuit events by position 10 and 11,
             /// so inserting or reordering entries shifts which events it blocks.
             /// </summary>
-            public object[] ICON_ST_I =
+            public string[] ICON_ST_I =
             {
                 "Ignição ligada",
                 "Ignição desligada",
@@ -51,7 +51,7 @@ namespace ICON_ST_I_Setup_Tool
             /// Positions 0, 4, 5 switch output 1 on and 2, 6, 7 switch output 2 on; the pairing
             /// check relies on these indices.
             /// </summary>
-            public object[] ICON_ST_I =
+            public string[] ICON_ST_I =
             {
                 "Habilitar saída 1",
                 "Desabilitar saída 1",
@@ -126,7 +126,7 @@ namespace ICON_ST_I_Setup_Tool
         /// </summary>
         public bool Verificar_Par_Evento_Acao(object evento, object acao)
         {
-            // Both operands are object, so == compares references; this matches because the combo
+            // evento is object, so == compares references; this matches because the combo
             // items are the same string instances as the array entries.
             if(evento == eventos.ICON_ST_I[10])
             {
