@@ -492,14 +492,14 @@ namespace ICON_ST_I_Setup_Tool
             // labelEntAlimVlow
             // 
             this.labelEntAlimVlow.AutoSize = true;
-            this.labelEntAlimVlow.Location = new System.Drawing.Point(162, 72);
+            this.labelEntAlimVlow.Location = new System.Drawing.Point(152, 72);
             this.labelEntAlimVlow.Name = "labelEntAlimVlow";
             this.labelEntAlimVlow.TabIndex = 53;
             this.labelEntAlimVlow.Text = "Tensão mínima";
             // 
             // numericUpDownEntAlimVlow
             // 
-            this.numericUpDownEntAlimVlow.Location = new System.Drawing.Point(165, 90);
+            this.numericUpDownEntAlimVlow.Location = new System.Drawing.Point(155, 90);
             this.numericUpDownEntAlimVlow.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -516,7 +516,7 @@ namespace ICON_ST_I_Setup_Tool
             // 
             this.labelEntAlimVlowUnit.AutoSize = true;
             this.labelEntAlimVlowUnit.Font = new System.Drawing.Font("Consolas", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelEntAlimVlowUnit.Location = new System.Drawing.Point(287, 92);
+            this.labelEntAlimVlowUnit.Location = new System.Drawing.Point(277, 92);
             this.labelEntAlimVlowUnit.Name = "labelEntAlimVlowUnit";
             this.labelEntAlimVlowUnit.TabIndex = 54;
             this.labelEntAlimVlowUnit.Text = "V";
@@ -524,14 +524,14 @@ namespace ICON_ST_I_Setup_Tool
             // labelEntAlimDeb
             // 
             this.labelEntAlimDeb.AutoSize = true;
-            this.labelEntAlimDeb.Location = new System.Drawing.Point(312, 72);
+            this.labelEntAlimDeb.Location = new System.Drawing.Point(292, 72);
             this.labelEntAlimDeb.Name = "labelEntAlimDeb";
             this.labelEntAlimDeb.TabIndex = 55;
             this.labelEntAlimDeb.Text = "Debounce";
             // 
             // numericUpDownEntAlimDeb
             // 
-            this.numericUpDownEntAlimDeb.Location = new System.Drawing.Point(315, 90);
+            this.numericUpDownEntAlimDeb.Location = new System.Drawing.Point(295, 90);
             this.numericUpDownEntAlimDeb.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -548,7 +548,7 @@ namespace ICON_ST_I_Setup_Tool
             // 
             this.labelEntAlimDebUnit.AutoSize = true;
             this.labelEntAlimDebUnit.Font = new System.Drawing.Font("Consolas", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelEntAlimDebUnit.Location = new System.Drawing.Point(437, 92);
+            this.labelEntAlimDebUnit.Location = new System.Drawing.Point(417, 92);
             this.labelEntAlimDebUnit.Name = "labelEntAlimDebUnit";
             this.labelEntAlimDebUnit.TabIndex = 56;
             this.labelEntAlimDebUnit.Text = "ms";
