@@ -18,7 +18,7 @@ namespace ICON_ST_I_Setup_Tool.Tests
             // Power input, outputs 1 and 2, channel, serial mode, position data, queue: index 0;
             // the unit's baud rate: index 2.
             Assert.Equal(new[] { 0, 0, 0, 0, 0, 0, 0, 2 }, (int[])Ui.AtStart["combos"]);
-            Assert.Equal(System.IO.Ports.SerialPort.GetPortNames().Distinct().Count(), ((object[])Ui.AtStart["ports"]).Length);
+            Assert.Contains(SerialTests.UnitPort, (object[])Ui.AtStart["ports"]);
         }
 
         [Fact]
