@@ -269,8 +269,7 @@ namespace ICON_ST_I_Setup_Tool
 
         /// <summary>
         /// Refills the combo with the current port names and selects the first entry if nothing is
-        /// selected. FindString is a prefix match, so a name is skipped if an entry beginning with
-        /// the same text is already listed.
+        /// selected. A name already listed exactly is skipped.
         /// </summary>
         public static void getSerialPorts(ComboBox comboBox)
         {
@@ -279,7 +278,7 @@ namespace ICON_ST_I_Setup_Tool
             string[] portNames = SerialPort.GetPortNames();
             for (int i = 0; i < portNames.Length; i++)
             {
-                if (comboBox.FindString(portNames[i]) == -1)
+                if (comboBox.FindStringExact(portNames[i]) == -1)
                 {
                     comboBox.Items.Add(portNames[i]);
                 }
