@@ -1503,10 +1503,8 @@ namespace ICON_ST_I_Setup_Tool
             result.parameters.comunicDadosPosic = (byte)int.Parse(iniData["PARAMETROS"]["ServerFrame"]);
             result.parameters.comunicBaud = (byte)int.Parse(iniData["PARAMETROS"]["BaudRate"]);
             result.parameters.rastreadorTipo = (byte)int.Parse(iniData["PARAMETROS"]["TipoRastreador"]);
-            // Tracker mode and auxiliary parameter are always loaded as 0 and are not read from
-            // the file.
-            result.parameters.rastreadorModo = 0;
-            result.parameters.rastreadorParamAux = 0;
+            result.parameters.rastreadorModo = (byte)int.Parse(iniData["PARAMETROS"]["ModoRastreador"]);
+            result.parameters.rastreadorParamAux = (byte)int.Parse(iniData["PARAMETROS"]["ParamAuxiliarRastreador"]);
             // Event strings are taken as stored. Write_Table_To_UI skips null values.
             result.eventos.evtIgnAtiva = iniData["EVENTOSEACOES"]["IgnON"];
             result.eventos.evtIgnInativa = iniData["EVENTOSEACOES"]["IgnOFF"];

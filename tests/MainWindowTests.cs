@@ -49,9 +49,9 @@ namespace ICON_ST_I_Setup_Tool.Tests
             Assert.All(rows, row => Assert.Equal("Enviar mensagem de evento", row[1]));
         }
 
-        private static string SaveSample()
+        private static string SaveSample(int[] tracker = null)
         {
-            Sample.Apply();
+            Sample.Apply(tracker: tracker);
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".ini");
             Ui.Run(() =>
             {
@@ -83,9 +83,11 @@ namespace ICON_ST_I_Setup_Tool.Tests
         [Fact]
         public void SalvarEAbrir_GiveBackTheSameFieldsAndEventTable()
         {
-            string path = SaveSample();
+            // "Outro rastreador", "Modo 1", parameter 20.
+            int[] tracker = { 2, 1, 20 };
+            string path = SaveSample(tracker);
             Open(path);
-            Sample.Check(Ui.ReadConfigFromUi());
+            Sample.Check(Ui.ReadConfigFromUi(), tracker: tracker);
             Assert.Equal(Sample.Pairs.Select(pair => FormEvtAct.acoes.ICON_ST_I[pair[1]]), Ui.Rows().Select(row => row[1]));
             File.Delete(path);
         }

@@ -12,8 +12,10 @@ namespace ICON_ST_I_Setup_Tool.Tests
     {
         public static readonly int[][] Pairs = { new[] { 0, 13 }, new[] { 2, 0 }, new[] { 14, 20 } };
 
-        public static void Apply(int baudIndex = 2)
+        /// <param name="tracker">Tracker type, mode and auxiliary parameter; type 1, 0, 0 if null.</param>
+        public static void Apply(int baudIndex = 2, int[] tracker = null)
         {
+            tracker = tracker ?? new[] { 1, 0, 0 };
             Ui.Run(() =>
             {
                 FormEntradas e = FormICON.formEntradas;
@@ -45,9 +47,9 @@ namespace ICON_ST_I_Setup_Tool.Tests
                 Ui.Get<CheckBox>(Ui.Main, "checkBoxPosicEnable").Checked = true;
                 Ui.Main.checkBoxLogEventEnable.Checked = true;
                 Ui.Get<NumericUpDown>(Ui.Main, "numericUpDownLogEventQuant").Value = 80;
-                FormICON.formRastreador.comboBoxTipoRastreador.SelectedIndex = 1;
-                FormICON.formRastreador.comboBoxModoOperacao.SelectedIndex = 0;
-                FormICON.formRastreador.numericUpDownParamAux.Value = 0;
+                FormICON.formRastreador.comboBoxTipoRastreador.SelectedIndex = tracker[0];
+                FormICON.formRastreador.comboBoxModoOperacao.SelectedIndex = tracker[1];
+                FormICON.formRastreador.numericUpDownParamAux.Value = tracker[2];
                 ListView list = FormICON.formEvtAct.listViewEvtAct;
                 list.Items.Clear();
                 foreach (int[] pair in Pairs)
@@ -58,7 +60,7 @@ namespace ICON_ST_I_Setup_Tool.Tests
         }
 
         /// <summary>Checks a configuration against what Apply set.</summary>
-        public static void Check(FormICON.Config config, int baudIndex = 2)
+        public static void Check(FormICON.Config config, int baudIndex = 2, int[] tracker = null)
         {
             FormICON.Parameters p = config.parameters;
             Assert.Equal(new[] { 11, 12, 21, 22, 31, 32, 41, 42 }, new[] { p.Ent1DebON, p.Ent1DebOFF, p.Ent2DebON, p.Ent2DebOFF, p.Ent3DebON, p.Ent3DebOFF, p.Ent4IgnDebON, p.Ent4IgnDebOFF }.Select(x => (int)x));
@@ -70,7 +72,7 @@ namespace ICON_ST_I_Setup_Tool.Tests
             Assert.Equal(123456u, p.comunicLimitDados);
             Assert.Equal(new[] { 300, 1, 600, 100, 1, 2 }, new[] { p.posicPeriodPosic, p.posicLogPosicEnable, p.posicPeriodLogPosic, p.posicQuantLogPosic, p.posicEnable, p.GPSmode }.Select(x => (int)x));
             Assert.Equal(new[] { -23.550520m, -46.633308m, 90, 30, 1 }, new[] { p.cercaLatitude, p.cercaLongitude, p.cercaRaio, p.cercaDebounce, p.cercaEnable });
-            Assert.Equal(new[] { 1, 80, 1, 0, 0 }, new[] { p.logEvtEnable, p.LogEvtQuant, p.rastreadorTipo, p.rastreadorModo, p.rastreadorParamAux }.Select(x => (int)x));
+            Assert.Equal(new[] { 1, 80 }.Concat(tracker ?? new[] { 1, 0, 0 }), new[] { p.logEvtEnable, p.LogEvtQuant, p.rastreadorTipo, p.rastreadorModo, p.rastreadorParamAux }.Select(x => (int)x));
             Assert.Equal(new[] { "ac13,", "", "ac0,", "", "ac20," }, new[] { config.eventos.evtIgnAtiva ?? "", config.eventos.evtIgnInativa ?? "", config.eventos.evtEnt1Ativa ?? "", config.eventos.evtADChigh ?? "", config.eventos.evtLimiteDados ?? "" });
         }
     }
