@@ -99,7 +99,7 @@ namespace ICON_ST_I_Setup_Tool.Tests
             Open(() =>
             {
                 Ui.Get<ComboBox>(Ui.Main, "comboBoxGPSMode").SelectedIndex = 0;
-                FormICON.formCercaVirtual.numericUpDownLatitude.Value = -22.9m;
+                FormICON.formCercaVirtual.numericUpDownLatitude.Value = -22.0m;
             });
             Expect(new[] { "buttonPosicao", "buttonCerca" }, "FALHA: GPS não posicionado", "Cerca virtual: SAIU");
             Close();

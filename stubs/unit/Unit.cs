@@ -195,14 +195,15 @@ static class Unit
     }
 
     /// <summary>
-    /// Great-circle distance in metres between the unit's position and the fence centre.
+    /// Great-circle distance in kilometres between the unit's position and the fence centre: the
+    /// unit the fence radius is given in (the Cerca Virtual dialog's quilômetros).
     /// </summary>
     static double DistanceToFence()
     {
         double lat2 = I32At(parameters, FenceLat) / 1e6, lon2 = I32At(parameters, FenceLon) / 1e6;
         double dLat = (lat2 - latitude) * Math.PI / 180, dLon = (lon2 - longitude) * Math.PI / 180;
         double a = Math.Pow(Math.Sin(dLat / 2), 2) + Math.Cos(latitude * Math.PI / 180) * Math.Cos(lat2 * Math.PI / 180) * Math.Pow(Math.Sin(dLon / 2), 2);
-        return 2 * 6371000 * Math.Asin(Math.Sqrt(a));
+        return 2 * 6371 * Math.Asin(Math.Sqrt(a));
     }
 
     static void Answer(byte type, ushort command, byte[] data)
