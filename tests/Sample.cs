@@ -11,11 +11,13 @@ namespace ICON_ST_I_Setup_Tool.Tests
     public static class Sample
     {
         public static readonly int[][] Pairs = { new[] { 0, 13 }, new[] { 2, 0 }, new[] { 14, 20 } };
+        /// <summary>Tracker type, mode and auxiliary parameter when none are given.</summary>
+        public static readonly int[] Tracker = { 1, 0, 0 };
 
-        /// <param name="tracker">Tracker type, mode and auxiliary parameter; type 1, 0, 0 if null.</param>
+        /// <param name="tracker">Tracker type, mode and auxiliary parameter; Tracker if null.</param>
         public static void Apply(int baudIndex = 2, int[] tracker = null)
         {
-            tracker = tracker ?? new[] { 1, 0, 0 };
+            tracker = tracker ?? Tracker;
             Ui.Run(() =>
             {
                 FormEntradas e = FormICON.formEntradas;
@@ -72,7 +74,7 @@ namespace ICON_ST_I_Setup_Tool.Tests
             Assert.Equal(123456u, p.comunicLimitDados);
             Assert.Equal(new[] { 300, 1, 600, 100, 1, 2 }, new[] { p.posicPeriodPosic, p.posicLogPosicEnable, p.posicPeriodLogPosic, p.posicQuantLogPosic, p.posicEnable, p.GPSmode }.Select(x => (int)x));
             Assert.Equal(new[] { -23.550520m, -46.633308m, 90, 30, 1 }, new[] { p.cercaLatitude, p.cercaLongitude, p.cercaRaio, p.cercaDebounce, p.cercaEnable });
-            Assert.Equal(new[] { 1, 80 }.Concat(tracker ?? new[] { 1, 0, 0 }), new[] { p.logEvtEnable, p.LogEvtQuant, p.rastreadorTipo, p.rastreadorModo, p.rastreadorParamAux }.Select(x => (int)x));
+            Assert.Equal(new[] { 1, 80 }.Concat(tracker ?? Tracker), new[] { p.logEvtEnable, p.LogEvtQuant, p.rastreadorTipo, p.rastreadorModo, p.rastreadorParamAux }.Select(x => (int)x));
             Assert.Equal(new[] { "ac13,", "", "ac0,", "", "ac20," }, new[] { config.eventos.evtIgnAtiva ?? "", config.eventos.evtIgnInativa ?? "", config.eventos.evtEnt1Ativa ?? "", config.eventos.evtADChigh ?? "", config.eventos.evtLimiteDados ?? "" });
         }
     }
