@@ -1,4 +1,4 @@
-// Stand-ins for two behaviours of .NET Framework that Mono lacks (host stand-ins, not part of
+// Stand-ins for three behaviours of .NET Framework that Mono lacks (host stand-ins, not part of
 // the program), patched into Mono's classes at run time with the Lib.Harmony package:
 // - ListView.Items: .NET Framework enumerates a copy, so the program's
 //   "foreach (item in Items) Items.Remove(item)" loops (Nova configuração, Limpar in the events
@@ -7,6 +7,10 @@
 //   DataReceived handler at every connection, so after a reconnection a second handler reads
 //   the 0 bytes left; Mono blocks in that read and throws TimeoutException from the serial
 //   thread when the port closes, which ends the program.
+// - NumericUpDown typed text: .NET Framework always parses it when Value is read. Mono's
+//   UpdateEditText sets ChangingText and leaves it set when the text stays the same, so the next
+//   keystroke counts as the control's own change and a one-character value is lost; the patch
+//   clears ChangingText after UpdateEditText.
 using System.Collections;
 using System.IO.Ports;
 using System.Reflection;
@@ -18,11 +22,12 @@ public static class FrameworkPatches
     public static void Apply()
     {
         Harmony harmony = new Harmony("FrameworkPatches");
-        harmony.Patch(typeof(ListView.ListViewItemCollection).GetMethod("GetEnumerator"), prefix: Prefix("EnumerateCopy"));
-        harmony.Patch(typeof(SerialPort).GetMethod("Read", new[] { typeof(byte[]), typeof(int), typeof(int) }), prefix: Prefix("ReadNothing"));
+        harmony.Patch(typeof(ListView.ListViewItemCollection).GetMethod("GetEnumerator"), prefix: Method("EnumerateCopy"));
+        harmony.Patch(typeof(SerialPort).GetMethod("Read", new[] { typeof(byte[]), typeof(int), typeof(int) }), prefix: Method("ReadNothing"));
+        harmony.Patch(typeof(NumericUpDown).GetMethod("UpdateEditText", BindingFlags.NonPublic | BindingFlags.Instance), postfix: Method("EndTextChange"));
     }
 
-    private static HarmonyMethod Prefix(string name)
+    private static HarmonyMethod Method(string name)
     {
         return new HarmonyMethod(typeof(FrameworkPatches).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Static));
     }
@@ -39,5 +44,10 @@ public static class FrameworkPatches
     {
         __result = 0;
         return count != 0 || !__instance.IsOpen;
+    }
+
+    private static void EndTextChange(NumericUpDown __instance)
+    {
+        typeof(UpDownBase).GetProperty("ChangingText", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(__instance, false);
     }
 }
