@@ -318,9 +318,17 @@ namespace ICON_ST_I_Setup_Tool
             {
                 if (ex.Source != null)
                 {
-                    Console.WriteLine("IOException source: {0}", ex.ParamName);
-                    Console.WriteLine("IOException Value: {0}", ex.ActualValue);
+                    Console.WriteLine("ArgumentOutOfRangeException ParamName: {0}", ex.ParamName);
+                    Console.WriteLine("ArgumentOutOfRangeException ActualValue: {0}", ex.ActualValue);
                 }
+            }
+            catch (InvalidOperationException ex)
+            {
+                Console.WriteLine("InvalidOperationException: {0}", ex.Message);
+            }
+            catch (IOException ex)
+            {
+                Console.WriteLine("IOException: {0}", ex.Message);
             }
         }
 

@@ -73,6 +73,18 @@ namespace ICON_ST_I_Setup_Tool.Tests
         }
 
         [Fact]
+        public void Desconectar_WhileTheSerialThreadReads_LeavesTheProgramRunning()
+        {
+            Connect();
+            // Closing the stream under the open port stands for a disconnect between the
+            // handler's IsOpen check and its read, which then throws on the serial thread.
+            FormICON.serial.BaseStream.Close();
+            Ui.Call(Ui.Main, "DataReceivedHandler", FormICON.serial, null);
+            Ui.Run(() => Ui.Main.deviceConnectionUI(false));
+            Assert.False(FormICON.serial.IsOpen);
+        }
+
+        [Fact]
         public void Conectar_ReportsAUnitThatDoesNotAnswer_AndAPortThatDoesNotOpen()
         {
             using (DeadPort dead = new DeadPort())
