@@ -1108,6 +1108,7 @@ namespace ICON_ST_I_Setup_Tool
         {
             bool inSof = false;
             uint sof = 0;
+            uint consumed = 0;
             byte[] datas = data.ToArray();
             for(uint i=0;i<datas.Length;i++)
             {
@@ -1124,10 +1125,13 @@ namespace ICON_ST_I_Setup_Tool
                     // they are skipped without clearing the buffer.
                     if(tmp.Length >= 9)
                     {
-                        // The whole shared list is cleared before parsing, so any bytes after this
-                        // frame are dropped from it. The scan goes on over the local copy, so
-                        // later frames in the same pass are still parsed.
-                        data.Clear();
+                        // The frame and the bytes before it leave the shared list before parsing
+                        // (no more than it holds, should a concurrent pass have taken them); the
+                        // bytes after it, such as the start of the next frame, stay for the next
+                        // pass. The scan goes on over the local copy, so later frames in the same
+                        // pass are still parsed.
+                        data.RemoveRange(0, Math.Min(data.Count, (int)(i + 1 - consumed)));
+                        consumed = i + 1;
                         Leaf232.Parser(tmp);
                     }
                     inSof = false;

@@ -34,14 +34,21 @@ namespace ICON_ST_I_Setup_Tool.Tests
         }
 
         [Fact]
-        public void RegexHandleData_ParsesAFrameOutOfSurroundingNoise()
+        public void RegexHandleData_ParsesAFrameOutOfSurroundingNoise_AndKeepsTheNextFramesStart()
         {
             List<byte> received = new List<byte> { 0x55, 0x04, 0xAA };
             // A serial number whose bytes need stuffing: 0x010410 = 66576.
             received.AddRange(Frame(Leaf232.cmdList.ReqInfo, Leaf232.msgType.REPORT, 0x00, 0x01, 0x04, 0x10));
-            received.AddRange(new byte[] { 0x99, 0x01 });
+            byte[] next = Frame(Leaf232.cmdList.ReqInfo, Leaf232.msgType.REPORT, 0x00, 0x00, 0x01, 0x02);
+            received.Add(0x99);
+            received.AddRange(next.Take(5));
             FormICON.leaf232.RegexHandleData(ref received);
             Assert.Equal("66576", Ui.OnUi(() => Ui.Main.labelSerialNumberValue.Text));
+            Assert.Equal(new byte[] { 0x99 }.Concat(next.Take(5)), received);
+            // The rest of the next frame arrives with the next read.
+            received.AddRange(next.Skip(5));
+            FormICON.leaf232.RegexHandleData(ref received);
+            Assert.Equal("258", Ui.OnUi(() => Ui.Main.labelSerialNumberValue.Text));
             Assert.Empty(received);
             Ui.Run(() => Ui.Main.deviceConnectionUI(false));
         }
