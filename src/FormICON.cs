@@ -1274,8 +1274,8 @@ namespace ICON_ST_I_Setup_Tool
         /// <summary>
         /// Pushes a Parameters value onto all forms through the thread-safe helpers. The struct is
         /// passed by reference because the baud rate and power-input mode are corrected in place,
-        /// and the caller sees those corrections. Any exception is swallowed, so a failure partway
-        /// through leaves the forms partly updated.
+        /// and the caller sees those corrections. Any exception is passed on to the caller, and a
+        /// failure partway through leaves the forms partly updated.
         /// </summary>
         public void Write_Parameters_To_UI(ref Parameters parameters)
         {
@@ -1435,7 +1435,10 @@ namespace ICON_ST_I_Setup_Tool
                 comboBoxIndex(formRastreador.comboBoxModoOperacao, parameters.rastreadorModo);
                 numericUpDownValue(formRastreador.numericUpDownParamAux, parameters.rastreadorParamAux);
             }
-            catch {}
+            catch
+            {
+                throw;
+            }
         }
 
         /// <summary>
@@ -1567,6 +1570,7 @@ namespace ICON_ST_I_Setup_Tool
                     serial.Parity = Parity.None;
                     serial.DataBits = 8;
                     serial.StopBits = StopBits.One;
+                    serial.DataReceived -= DataReceivedHandler;
                     serial.DataReceived += DataReceivedHandler;
                     // The connect button is disabled before Open. deviceConnectionUI enables it
                     // again whatever the outcome.
@@ -1669,6 +1673,8 @@ namespace ICON_ST_I_Setup_Tool
             {
                 MessageBox.Show("Falha na abertura da porta", "Erro", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 deviceConnectionUI(enabled: false);
+                groupBoxParametros.Enabled = true;
+                groupBoxEventosAcoes.Enabled = true;
             }
         }
 
@@ -1981,8 +1987,8 @@ namespace ICON_ST_I_Setup_Tool
             cmd.Data_len = 0;
             array = leaf232.Format_Message(cmd);
             bool flag2 = false;
-            serial.Write(array, 0, array.Length);
             manualReset[1].Reset();
+            serial.Write(array, 0, array.Length);
             // The event table read is awaited for up to about 3 s on the same report event.
             for (int num = 0; num < 30; num++)
             {
