@@ -3,10 +3,10 @@
 // - ListView.Items: .NET Framework enumerates a copy, so the program's
 //   "foreach (item in Items) Items.Remove(item)" loops (Nova configuração, Limpar in the events
 //   and actions dialog) empty the list; Mono enumerates the live list and skips every other row.
-// - SerialPort.Read with a count of 0: .NET Framework returns 0 at once. The program adds its
-//   DataReceived handler at every connection, so after a reconnection a second handler reads
-//   the 0 bytes left; Mono blocks in that read and throws TimeoutException from the serial
-//   thread when the port closes, which ends the program.
+// - SerialPort.Read with a count of 0: .NET Framework returns 0 at once. A DataReceived handler
+//   that runs after another one has read the waiting bytes reads the 0 bytes left; Mono blocks
+//   in that read and throws TimeoutException from the serial thread when the port closes, which
+//   ends the program.
 // - NumericUpDown typed text: .NET Framework always parses it when Value is read. Mono's
 //   UpdateEditText sets ChangingText and leaves it set when the text stays the same, so the next
 //   keystroke counts as the control's own change and a one-character value is lost; the patch
