@@ -1582,24 +1582,23 @@ namespace ICON_ST_I_Setup_Tool
                     groupBoxParametros.Enabled = false;
                     groupBoxEventosAcoes.Enabled = false;
                     Leaf232.Command cmd = default(Leaf232.Command);
-                    cmd.Msg_type = 4;
+                    cmd.Msg_type = (byte)Leaf232.msgType.READ;
                     // The handshake sends three requests in a fixed order, each with an empty
                     // payload and the same Msg_type. Each one waits for the report event before
                     // the next is sent.
-                    cmd.Cmd = 4097;
+                    cmd.Cmd = (ushort)Leaf232.cmdList.ReqInfo;
                     cmd.Data_len = 0;
                     byte[] array = leaf232.Format_Message(cmd);
-                    // Index 1 of manualReset is the report event, matching the REPORT constant. It
-                    // is reset before each request so that only a reply arriving after the write
-                    // counts.
-                    manualReset[1].Reset();
+                    // The report event is reset before each request so that only a reply arriving
+                    // after the write counts.
+                    manualReset[REPORT].Reset();
                     serial.Write(array, 0, array.Length);
                     bool flag = false;
                     // The handshake reply is awaited for at most 10 × 100 ms, about 1 s. The loop
                     // ends early as soon as the report event is set.
                     for (int i = 0; i < 10; i++)
                     {
-                        flag = manualReset[1].WaitOne(100);
+                        flag = manualReset[REPORT].WaitOne(100);
                         if (flag)
                         {
                             break;
@@ -1611,16 +1610,16 @@ namespace ICON_ST_I_Setup_Tool
                     Thread.Sleep(50);
                     Application.DoEvents();
                     cmd = default(Leaf232.Command);
-                    cmd.Msg_type = 4;
-                    cmd.Cmd = 5;
+                    cmd.Msg_type = (byte)Leaf232.msgType.READ;
+                    cmd.Cmd = (ushort)Leaf232.cmdList.ReqVersFwHw;
                     cmd.Data_len = 0;
                     array = leaf232.Format_Message(cmd);
-                    manualReset[1].Reset();
+                    manualReset[REPORT].Reset();
                     serial.Write(array, 0, array.Length);
                     bool flag2 = false;
                     for (int j = 0; j < 10; j++)
                     {
-                        flag2 = manualReset[1].WaitOne(100);
+                        flag2 = manualReset[REPORT].WaitOne(100);
                         if (flag2)
                         {
                             break;
@@ -1630,16 +1629,16 @@ namespace ICON_ST_I_Setup_Tool
                     Thread.Sleep(50);
                     Application.DoEvents();
                     cmd = default(Leaf232.Command);
-                    cmd.Msg_type = 4;
-                    cmd.Cmd = 38;
+                    cmd.Msg_type = (byte)Leaf232.msgType.READ;
+                    cmd.Cmd = (ushort)Leaf232.cmdList.ReqIMEI;
                     cmd.Data_len = 0;
                     array = leaf232.Format_Message(cmd);
-                    manualReset[1].Reset();
+                    manualReset[REPORT].Reset();
                     serial.Write(array, 0, array.Length);
                     bool flag3 = false;
                     for (int k = 0; k < 10; k++)
                     {
-                        flag3 = manualReset[1].WaitOne(100);
+                        flag3 = manualReset[REPORT].WaitOne(100);
                         if (flag3)
                         {
                             break;
@@ -1648,7 +1647,7 @@ namespace ICON_ST_I_Setup_Tool
                     }
                     Thread.Sleep(50);
                     Application.DoEvents();
-                    manualReset[1].Reset();
+                    manualReset[REPORT].Reset();
                     // The single & evaluates all three flags. The connection counts as established
                     // only if all three requests were answered.
                     if (flag3 & flag & flag2)
@@ -1753,8 +1752,7 @@ namespace ICON_ST_I_Setup_Tool
 
         private void sobreToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The 4 here matches VERSION_MAJOR.
-            string text = "Versão " + Convert.ToString(4);
+            string text = "Versão " + Convert.ToString(VERSION_MAJOR);
             formSobre.labelVersion.Text = text;
             formSobre.ShowDialog();
         }
@@ -1953,18 +1951,18 @@ namespace ICON_ST_I_Setup_Tool
             groupBoxEventosAcoes.Enabled = false;
             groupBoxParametros.Enabled = false;
             Leaf232.Command cmd = default(Leaf232.Command);
-            cmd.Msg_type = 4;
-            cmd.Cmd = 58;
+            cmd.Msg_type = (byte)Leaf232.msgType.READ;
+            cmd.Cmd = (ushort)Leaf232.cmdList.ConfigParams;
             cmd.Data_len = 0;
             byte[] array = leaf232.Format_Message(cmd);
             bool flag = false;
-            manualReset[1].Reset();
+            manualReset[REPORT].Reset();
             serial.Write(array, 0, array.Length);
             // The parameter read is awaited for at most 30 × 100 ms, about 3 s. There is no
             // DoEvents inside this loop, so the window does not repaint while it waits.
             for (int i = 0; i < 30; i++)
             {
-                flag = manualReset[1].WaitOne(100);
+                flag = manualReset[REPORT].WaitOne(100);
                 if (flag)
                 {
                     break;
@@ -1982,17 +1980,17 @@ namespace ICON_ST_I_Setup_Tool
             }
             Application.DoEvents();
             cmd = default(Leaf232.Command);
-            cmd.Msg_type = 4;
-            cmd.Cmd = 59;
+            cmd.Msg_type = (byte)Leaf232.msgType.READ;
+            cmd.Cmd = (ushort)Leaf232.cmdList.ConfigTabEvtAct;
             cmd.Data_len = 0;
             array = leaf232.Format_Message(cmd);
             bool flag2 = false;
-            manualReset[1].Reset();
+            manualReset[REPORT].Reset();
             serial.Write(array, 0, array.Length);
             // The event table read is awaited for up to about 3 s on the same report event.
             for (int num = 0; num < 30; num++)
             {
-                flag2 = manualReset[1].WaitOne(100);
+                flag2 = manualReset[REPORT].WaitOne(100);
                 if (flag2)
                 {
                     break;
@@ -2052,8 +2050,8 @@ namespace ICON_ST_I_Setup_Tool
                 flag = true;
             }
             Leaf232.Command cmd = default(Leaf232.Command);
-            cmd.Msg_type = 8;
-            cmd.Cmd = 58;
+            cmd.Msg_type = (byte)Leaf232.msgType.WRITE;
+            cmd.Cmd = (ushort)Leaf232.cmdList.ConfigParams;
             cmd.Data_len = 0;
             // 150 bytes is a scratch capacity larger than the parameter block. Data_len tracks the
             // bytes actually used.
@@ -2155,10 +2153,10 @@ namespace ICON_ST_I_Setup_Tool
             cmd.Data[cmd.Data_len++] = config.parameters.rastreadorTipo;
             cmd.Data[cmd.Data_len++] = config.parameters.rastreadorModo;
             cmd.Data[cmd.Data_len++] = config.parameters.rastreadorParamAux;
-            // The two transparent-message flag bytes are appended only when versaoFW is 4 or
-            // higher. With a lower value the payload ends at rastreadorParamAux and is two bytes
-            // shorter.
-            if (versaoFW >= 4)
+            // The two transparent-message flag bytes are appended only when versaoFW is
+            // VERSION_MAJOR or higher. With a lower value the payload ends at rastreadorParamAux
+            // and is two bytes shorter.
+            if (versaoFW >= VERSION_MAJOR)
             {
                 cmd.Data[cmd.Data_len++] = config.parameters.comunicAckMsgTransp;
                 cmd.Data[cmd.Data_len++] = config.parameters.comunicFlagMsgType;
@@ -2167,17 +2165,16 @@ namespace ICON_ST_I_Setup_Tool
             // Data_len bytes and not the whole 150-byte scratch buffer.
             Array.Resize(ref cmd.Data, cmd.Data_len);
             byte[] array = leaf232.Format_Message(cmd);
-            // Index 0 of manualReset is the acknowledgement event, matching the ACK constant. It
-            // is reset before writing so that a signal left over from earlier cannot be taken as
-            // the reply to this write.
-            manualReset[0].Reset();
+            // The acknowledgement event is reset before writing so that a signal left over from
+            // earlier cannot be taken as the reply to this write.
+            manualReset[ACK].Reset();
             flag3 = false;
             serial.Write(array, 0, array.Length);
             // The acknowledgement for the parameter block is awaited for at most 40 × 100 ms,
             // about 4 s. Application.DoEvents keeps the window painting between waits.
             for (int i = 0; i < 40; i++)
             {
-                flag3 = manualReset[0].WaitOne(100);
+                flag3 = manualReset[ACK].WaitOne(100);
                 if (flag3)
                 {
                     break;
@@ -2202,8 +2199,8 @@ namespace ICON_ST_I_Setup_Tool
             Thread.Sleep(500);
             Application.DoEvents();
             cmd = default(Leaf232.Command);
-            cmd.Msg_type = 8;
-            cmd.Cmd = 59;
+            cmd.Msg_type = (byte)Leaf232.msgType.WRITE;
+            cmd.Cmd = (ushort)Leaf232.cmdList.ConfigTabEvtAct;
             cmd.Data_len = 0;
             // 900 bytes is a scratch capacity for the count block plus two bytes per (event,
             // action) pair.
@@ -2356,14 +2353,14 @@ namespace ICON_ST_I_Setup_Tool
             // pairs before it is framed.
             Array.Resize(ref cmd.Data, cmd.Data_len);
             array = leaf232.Format_Message(cmd);
-            manualReset[0].Reset();
+            manualReset[ACK].Reset();
             serial.Write(array, 0, array.Length);
             flag2 = false;
             // The acknowledgement for the event table is awaited for at most 20 × 100 ms, about 2
             // s.
             for (int num12 = 0; num12 < 20; num12++)
             {
-                flag2 = manualReset[0].WaitOne(100);
+                flag2 = manualReset[ACK].WaitOne(100);
                 if (flag2)
                 {
                     break;

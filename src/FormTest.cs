@@ -95,12 +95,12 @@ namespace ICON_ST_I_Setup_Tool
         /// </summary>
         private void buttonTestComunic_Click(object sender, EventArgs e)
         {
-            manualReset[1].Reset();
+            manualReset[FormICON.REPORT].Reset();
             enviarComando(Leaf232.cmdList.ReqVersFwHw, Leaf232.msgType.READ);
             bool flag = false;
             for (int i = 0; i < 10; i++)
             {
-                flag = manualReset[1].WaitOne(100);
+                flag = manualReset[FormICON.REPORT].WaitOne(100);
                 if (flag)
                 {
                     break;

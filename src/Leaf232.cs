@@ -119,7 +119,7 @@ namespace ICON_ST_I_Setup_Tool
             // Two bytes are skipped here and filled with the big-endian length once the payload
             // size is known.
             k += 2;
-            tx_msg[k++] = (byte)Tx.Msg_type;
+            tx_msg[k++] = Tx.Msg_type;
             tx_msg[k++] = (byte) (Tx.Cmd >> 8);
             tx_msg[k++] = (byte) (Tx.Cmd);
 
@@ -160,7 +160,7 @@ namespace ICON_ST_I_Setup_Tool
             for (int i = 1; i < frame.Length - 3; i++)
             {
                 /* Compute the message CRC */
-                teste = (byte)frame[i];
+                teste = frame[i];
                 for (int nCounter = 0; nCounter < 8; nCounter++)
                 {
                     if (((((teste & 0xFF) << (nCounter + 8)) ^ Crc_value) & 0x8000) != 0)
@@ -338,25 +338,23 @@ namespace ICON_ST_I_Setup_Tool
                 rx_frame.Rx_cmd.Data_len = (ushort)(rx_frame.Len - 3);
                 rx_frame.Rx_cmd.Data = new byte[rx_frame.Rx_cmd.Data_len];
                 Array.Copy(rx_frame.Msg, 6, rx_frame.Rx_cmd.Data, 0, rx_frame.Rx_cmd.Data_len);
-                // The msg type values compared below are 2 for REPORT, 64 for ACK and 128 for
-                // NACK, as defined in msgType.
                 switch ((cmdList)rx_frame.Rx_cmd.Cmd)
                 {
                     #region info//
 
                     case Leaf232.cmdList.ReqInfo:
-                        if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             if (Application.OpenForms.OfType<FormTest>().Count() > 0)
                             {
-                                FormTest.form.manualReset_Set(1);
+                                FormTest.form.manualReset_Set(FormICON.REPORT);
                             }
                             // The serial number is a 24-bit big-endian value in Data[1..3].
                             // Data[0] is not read here.
                             int serialNumber = rx_frame.Rx_cmd.Data[1] << 16;
                             serialNumber += rx_frame.Rx_cmd.Data[2] << 8;
                             serialNumber += rx_frame.Rx_cmd.Data[3];
-                            FormICON.form.manualReset_Set(1);
+                            FormICON.form.manualReset_Set(FormICON.REPORT);
                             if (FormICON.form != null)
                             {
                                 FormICON.form.labelSetValue(FormICON.form.labelSerialNumberValue, serialNumber.ToString());
@@ -367,14 +365,14 @@ namespace ICON_ST_I_Setup_Tool
                     #region update//
 
                     case Leaf232.cmdList.InitUpdate:
-                        if (64 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.ACK == rx_frame.Rx_cmd.Msg_type)
                         {
                             // Storing the acknowledged command lets the update form tell which
                             // step the ACK answers before its wait handle is released.
                             FormUpdate.firmware.comando = rx_frame.Rx_cmd.Cmd;
                             FormUpdate.form.manualReset_Set(0);
                         }
-                        else if (128 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        else if ((byte)msgType.NACK == rx_frame.Rx_cmd.Msg_type)
                         {
                         }
                         else
@@ -383,12 +381,12 @@ namespace ICON_ST_I_Setup_Tool
                         }
                         break;
                     case Leaf232.cmdList.ContinueUpdate:
-                        if (64 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.ACK == rx_frame.Rx_cmd.Msg_type)
                         {
                             FormUpdate.firmware.comando = rx_frame.Rx_cmd.Cmd;
                             FormUpdate.form.manualReset_Set(0);
                         }
-                        else if (128 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        else if ((byte)msgType.NACK == rx_frame.Rx_cmd.Msg_type)
                         {
                         }
                         else
@@ -397,7 +395,7 @@ namespace ICON_ST_I_Setup_Tool
                         }
                         break;
                     case Leaf232.cmdList.CmdFirmware:
-                        if (64 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.ACK == rx_frame.Rx_cmd.Msg_type)
                         {
                             if (Application.OpenForms.OfType<FormTest>().Count() > 0)
                             {
@@ -409,7 +407,7 @@ namespace ICON_ST_I_Setup_Tool
                                 FormUpdate.form.manualReset_Set(0);
                             }
                         }
-                        else if (128 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        else if ((byte)msgType.NACK == rx_frame.Rx_cmd.Msg_type)
                         {
                         }
                         else
@@ -418,7 +416,7 @@ namespace ICON_ST_I_Setup_Tool
                         }
                         break;
                     case Leaf232.cmdList.EvtFirmware:
-                        if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             // The firmware event carries a single status byte. Statuses 1 and 2
                             // release wait handle 0, status 3 releases handle 2, and any other
@@ -445,18 +443,18 @@ namespace ICON_ST_I_Setup_Tool
                         }
                         break;
                     case Leaf232.cmdList.ReqVersFwHw:
-                        if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             if (Application.OpenForms.OfType<FormTest>().Count() > 0)
                             {
-                                FormTest.form.manualReset_Set(1);
+                                FormTest.form.manualReset_Set(FormICON.REPORT);
                             }
                             // Versions are shown as "v<major>.<minor>". For example, bytes 2 and 5
                             // give "v2.5". The major firmware byte is kept because the layout of
                             // the ConfigParams report depends on it.
                             string fwVersion = "v" + rx_frame.Rx_cmd.Data[0].ToString() + "." + rx_frame.Rx_cmd.Data[1].ToString();
                             string hwVersion = "v" + rx_frame.Rx_cmd.Data[2].ToString() + "." + rx_frame.Rx_cmd.Data[3].ToString();
-                            FormICON.form.manualReset_Set(1);
+                            FormICON.form.manualReset_Set(FormICON.REPORT);
                             if (FormICON.form != null)
                             {
                                 FormICON.form.labelSetValue(FormICON.form.labelFwVersionValue, fwVersion);
@@ -472,7 +470,7 @@ namespace ICON_ST_I_Setup_Tool
                     #endregion
                     #region satelite//
                     case Leaf232.cmdList.EnviarMsgSat:
-                        if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             if (Application.OpenForms.OfType<FormTest>().Count() > 0)
                             {
@@ -490,7 +488,7 @@ namespace ICON_ST_I_Setup_Tool
                         break;
 
                     case Leaf232.cmdList.MsgStatus:
-                        if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             if (Application.OpenForms.OfType<FormTest>().Count() > 0)
                             {
@@ -525,7 +523,7 @@ namespace ICON_ST_I_Setup_Tool
                         break;
 
                     case Leaf232.cmdList.ReceberMsgSat:
-                        if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             if (Application.OpenForms.OfType<FormTest>().Count() > 0)
                             {
@@ -551,7 +549,7 @@ namespace ICON_ST_I_Setup_Tool
                         break;
 
                     case Leaf232.cmdList.ReqIMEI:
-                        if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             // Data[0] gives the IMEI length, and that many ASCII bytes follow it.
                             byte length = rx_frame.Rx_cmd.Data[0];
@@ -560,7 +558,7 @@ namespace ICON_ST_I_Setup_Tool
                             {
                                 imei[i] = rx_frame.Rx_cmd.Data[i + 1];
                             }
-                            FormICON.form.manualReset_Set(1);
+                            FormICON.form.manualReset_Set(FormICON.REPORT);
                             if (FormICON.form != null)
                             {
                                 FormICON.form.labelSetValue(FormICON.form.labelIMEIValue, System.Text.Encoding.ASCII.GetString(imei));
@@ -574,7 +572,7 @@ namespace ICON_ST_I_Setup_Tool
                         break;
 
                     case Leaf232.cmdList.NivelSinal:
-                        if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             if (Application.OpenForms.OfType<FormTest>().Count() > 0)
                             {
@@ -595,7 +593,7 @@ namespace ICON_ST_I_Setup_Tool
                     #endregion
                     #region outros//
                     case Leaf232.cmdList.Saidas:
-                        if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             if (Application.OpenForms.OfType<FormTest>().Count() > 0)
                             {
@@ -617,12 +615,12 @@ namespace ICON_ST_I_Setup_Tool
                                 FormTest.form.reportEventHandler(strFeedback);
                             }
                         }
-                        else if (64 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        else if ((byte)msgType.ACK == rx_frame.Rx_cmd.Msg_type)
                         {
                             string strFeedback = "ACK, saída ativada/desativada";
                             FormTest.form.reportEventHandler(strFeedback);
                         }
-                        else if (128 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        else if ((byte)msgType.NACK == rx_frame.Rx_cmd.Msg_type)
                         {
                             string strFeedback = "Falha no controle da saída";
                             FormTest.form.nackEventHandler(strFeedback);
@@ -635,12 +633,12 @@ namespace ICON_ST_I_Setup_Tool
 
                     case Leaf232.cmdList.Posic:
                         {
-                            if (128 == (byte)rx_frame.Rx_cmd.Msg_type)
+                            if ((byte)msgType.NACK == rx_frame.Rx_cmd.Msg_type)
                             {
                                 string strFeedback = "GPS não posicionado";
                                 FormTest.form.nackEventHandler(strFeedback);
                             }
-                            else if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                            else if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                             {
                                 if (Application.OpenForms.OfType<FormTest>().Count() > 0)
                                 {
@@ -694,7 +692,7 @@ namespace ICON_ST_I_Setup_Tool
                         break;
 
                     case Leaf232.cmdList.Entradas:
-                        if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             if (Application.OpenForms.OfType<FormTest>().Count() > 0)
                             {
@@ -719,15 +717,15 @@ namespace ICON_ST_I_Setup_Tool
                         }
                         break;
                     case Leaf232.cmdList.ConfigParams:
-                        if (64 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.ACK == rx_frame.Rx_cmd.Msg_type)
                         {
-                            FormICON.manualReset[0].Set();
+                            FormICON.manualReset[FormICON.ACK].Set();
                         }
-                        else if (128 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        else if ((byte)msgType.NACK == rx_frame.Rx_cmd.Msg_type)
                         {
 
                         }
-                        else if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        else if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             // The parameter report is a fixed sequence of big-endian fields that
                             // is read strictly in order. Inserting, removing or resizing any read
@@ -857,13 +855,13 @@ namespace ICON_ST_I_Setup_Tool
                             // versaoFW comes from an earlier ReqVersFwHw report. If that report
                             // has not arrived, the value keeps whatever it held before, and the
                             // two extra fields may be skipped or misread.
-                            if (FormICON.versaoFW >= 0x04)
+                            if (FormICON.versaoFW >= FormICON.VERSION_MAJOR)
                             {
                                 parameters.comunicAckMsgTransp = rx_frame.Rx_cmd.Data[index++];
                                 parameters.comunicFlagMsgType = rx_frame.Rx_cmd.Data[index++];
                             }
                             
-                            FormICON.form.manualReset_Set(1);
+                            FormICON.form.manualReset_Set(FormICON.REPORT);
                             FormICON.form.Write_Parameters_To_UI(ref parameters);
                         }
                         else
@@ -872,15 +870,15 @@ namespace ICON_ST_I_Setup_Tool
                         }
                         break;
                     case Leaf232.cmdList.ConfigTabEvtAct:
-                        if (64 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.ACK == rx_frame.Rx_cmd.Msg_type)
                         {
-                            FormICON.form.manualReset_Set(0);
+                            FormICON.form.manualReset_Set(FormICON.ACK);
                         }
-                        else if (128 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        else if ((byte)msgType.NACK == rx_frame.Rx_cmd.Msg_type)
                         {
 
                         }
-                        else if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        else if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             FormICON.Eventos evt;
                             evt = default(FormICON.Eventos);
@@ -888,7 +886,7 @@ namespace ICON_ST_I_Setup_Tool
                             int i = 0;
                             index = 0;
                             //loops para pegar o numero de pares que devem ser varridos
-                            for (int updateEvtIndex = 0; updateEvtIndex < 15; updateEvtIndex++)
+                            for (int updateEvtIndex = 0; updateEvtIndex < FormICON.Eventos.numberOfEvents; updateEvtIndex++)
                             {
                                 i += rx_frame.Rx_cmd.Data[index++];
                             }
@@ -899,7 +897,7 @@ namespace ICON_ST_I_Setup_Tool
                                 index += 2;
                             }
 
-                            FormICON.form.manualReset_Set(1);
+                            FormICON.form.manualReset_Set(FormICON.REPORT);
                             FormICON.form.Write_Table_To_UI(evt);
                         }
                         else
@@ -908,7 +906,7 @@ namespace ICON_ST_I_Setup_Tool
                         }
                         break;
                     case Leaf232.cmdList.Ignicao:
-                        if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             if (Application.OpenForms.OfType<FormTest>().Count() > 0)
                             {
@@ -929,7 +927,7 @@ namespace ICON_ST_I_Setup_Tool
                         }
                         break;
                     case Leaf232.cmdList.CercaVirtual:
-                        if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             if (Application.OpenForms.OfType<FormTest>().Count() > 0)
                             {
@@ -950,7 +948,7 @@ namespace ICON_ST_I_Setup_Tool
                         }
                         break;
                     case Leaf232.cmdList.DadosTxRx:
-                        if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             if (Application.OpenForms.OfType<FormTest>().Count() > 0)
                             {
@@ -975,7 +973,7 @@ namespace ICON_ST_I_Setup_Tool
                         }
                         break;
                     case Leaf232.cmdList.LimiteDados:
-                        if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             if (Application.OpenForms.OfType<FormTest>().Count() > 0)
                             {
@@ -989,7 +987,7 @@ namespace ICON_ST_I_Setup_Tool
                         }
                         break;
                     case Leaf232.cmdList.TensaoAlim:
-                        if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             if (Application.OpenForms.OfType<FormTest>().Count() > 0)
                             {
@@ -1006,7 +1004,7 @@ namespace ICON_ST_I_Setup_Tool
                         }
                         break;
                     case Leaf232.cmdList.ConfRastreador:
-                        if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             if (Application.OpenForms.OfType<FormTest>().Count() > 0)
                             {
@@ -1032,7 +1030,7 @@ namespace ICON_ST_I_Setup_Tool
                         }
                         break;
                     case Leaf232.cmdList.Horimetro:
-                        if (2 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.REPORT == rx_frame.Rx_cmd.Msg_type)
                         {
                             if (Application.OpenForms.OfType<FormTest>().Count() > 0)
                             {
@@ -1062,7 +1060,7 @@ namespace ICON_ST_I_Setup_Tool
                                 FormTest.form.reportEventHandler(strFeedback);
                             }
                         }
-                        else if (64 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        else if ((byte)msgType.ACK == rx_frame.Rx_cmd.Msg_type)
                         {
                             string strFeedback = "ACK, valor apagado.";
                             FormTest.form.reportEventHandler(strFeedback);
@@ -1073,7 +1071,7 @@ namespace ICON_ST_I_Setup_Tool
                         }
                         break;
                     case Leaf232.cmdList.SetarHorimetro:
-                        if (64 == (byte)rx_frame.Rx_cmd.Msg_type)
+                        if ((byte)msgType.ACK == rx_frame.Rx_cmd.Msg_type)
                         {
                             string strFeedback = "ACK, valor setado.";
                             FormTest.form.reportEventHandler(strFeedback);
