@@ -273,7 +273,6 @@ namespace ICON_ST_I_Setup_Tool
         /// </summary>
         public static void getSerialPorts(ComboBox comboBox)
         {
-            SerialPort.GetPortNames();
             comboBox.Items.Clear();
             string[] portNames = SerialPort.GetPortNames();
             for (int i = 0; i < portNames.Length; i++)
@@ -304,7 +303,6 @@ namespace ICON_ST_I_Setup_Tool
             {
                 if (serial.IsOpen)
                 {
-                    SerialPort serialPort = (SerialPort)sender;
                     // BytesToRead is read once, so bytes that arrive during the Read are picked up
                     // by the next DataReceived event.
                     int bytesToRead = serial.BytesToRead;
@@ -606,7 +604,6 @@ namespace ICON_ST_I_Setup_Tool
         /// </summary>
         private string getConfigProfilePath()
         {
-            string empty = string.Empty;
             using (OpenFileDialog openFileDialog = new OpenFileDialog())
             {
                 openFileDialog.InitialDirectory = "c:\\";
@@ -615,8 +612,7 @@ namespace ICON_ST_I_Setup_Tool
                 openFileDialog.RestoreDirectory = true;
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    empty = openFileDialog.FileName;
-                    return empty;
+                    return openFileDialog.FileName;
                 }
                 return null;
             }
@@ -685,7 +681,7 @@ namespace ICON_ST_I_Setup_Tool
             }
             else
             {
-                result.parameters.EntAlimMode = (byte)1;
+                result.parameters.EntAlimMode = 1;
             }
             result.parameters.EntAlimVhigh = (ushort)formEntradas.numericUpDownEntAlimVhigh.Value;
             result.parameters.EntAlimVlow = (ushort)formEntradas.numericUpDownEntAlimVlow.Value;
@@ -737,23 +733,23 @@ namespace ICON_ST_I_Setup_Tool
             // Only tracker type 2 keeps a mode and an auxiliary parameter. For type 2 an invalid
             // mode falls back to index 2; for any other type, mode and auxiliary value are forced
             // to 0 on the form before being read.
-            int comboBoxModoOperacao = formRastreador.comboBoxModoOperacao.SelectedIndex;
-            if (result.parameters.rastreadorTipo == 2 && (comboBoxModoOperacao >= formRastreador.comboBoxModoOperacao.Items.Count || comboBoxModoOperacao < 0))
+            int modoOperacao = formRastreador.comboBoxModoOperacao.SelectedIndex;
+            if (result.parameters.rastreadorTipo == 2 && (modoOperacao >= formRastreador.comboBoxModoOperacao.Items.Count || modoOperacao < 0))
             {
                 formRastreador.comboBoxModoOperacao.SelectedIndex = 2;
             }
-            else if (result.parameters.rastreadorTipo != 2 && comboBoxModoOperacao != 0)
+            else if (result.parameters.rastreadorTipo != 2 && modoOperacao != 0)
             {
                 formRastreador.comboBoxModoOperacao.SelectedIndex = 0;
             }
             result.parameters.rastreadorModo = (byte)formRastreador.comboBoxModoOperacao.SelectedIndex;
-            int decimalValue = (int)formRastreador.numericUpDownParamAux.Value;
+            int paramAux = (int)formRastreador.numericUpDownParamAux.Value;
             // The auxiliary value falls back to 15 for type 2. For other types it is cleared to 0.
-            if (result.parameters.rastreadorTipo == 2 && (formRastreador.numericUpDownParamAux.Value > formRastreador.numericUpDownParamAux.Maximum || decimalValue < 0))
+            if (result.parameters.rastreadorTipo == 2 && (formRastreador.numericUpDownParamAux.Value > formRastreador.numericUpDownParamAux.Maximum || paramAux < 0))
             {
                 formRastreador.numericUpDownParamAux.Value = 15;
             }
-            else if (result.parameters.rastreadorTipo != 2 && decimalValue != 0)
+            else if (result.parameters.rastreadorTipo != 2 && paramAux != 0)
             {
                 formRastreador.numericUpDownParamAux.Value = 0;
             }
@@ -782,197 +778,197 @@ namespace ICON_ST_I_Setup_Tool
                 }
             }
             result.eventos.evtIgnInativa = "";
-            foreach (ListViewItem item2 in formEvtAct.listViewEvtAct.Items)
+            foreach (ListViewItem item in formEvtAct.listViewEvtAct.Items)
             {
-                if (item2.Text == FormEvtAct.eventos.ICON_ST_I[1])
+                if (item.Text == FormEvtAct.eventos.ICON_ST_I[1])
                 {
-                    for (int j = 0; j < FormEvtAct.acoes.ICON_ST_I.Length; j++)
+                    for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
                     {
-                        if (item2.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[j] && !result.eventos.evtIgnInativa.Contains("ac" + j + ","))
+                        if (item.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[i] && !result.eventos.evtIgnInativa.Contains("ac" + i + ","))
                         {
-                            result.eventos.evtIgnInativa = result.eventos.evtIgnInativa + "ac" + j + ",";
+                            result.eventos.evtIgnInativa = result.eventos.evtIgnInativa + "ac" + i + ",";
                         }
                     }
                 }
             }
             result.eventos.evtEnt1Ativa = "";
-            foreach (ListViewItem item3 in formEvtAct.listViewEvtAct.Items)
+            foreach (ListViewItem item in formEvtAct.listViewEvtAct.Items)
             {
-                if (item3.Text == FormEvtAct.eventos.ICON_ST_I[2])
+                if (item.Text == FormEvtAct.eventos.ICON_ST_I[2])
                 {
-                    for (int k = 0; k < FormEvtAct.acoes.ICON_ST_I.Length; k++)
+                    for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
                     {
-                        if (item3.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[k] && !result.eventos.evtEnt1Ativa.Contains("ac" + k + ","))
+                        if (item.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[i] && !result.eventos.evtEnt1Ativa.Contains("ac" + i + ","))
                         {
-                            result.eventos.evtEnt1Ativa = result.eventos.evtEnt1Ativa + "ac" + k + ",";
+                            result.eventos.evtEnt1Ativa = result.eventos.evtEnt1Ativa + "ac" + i + ",";
                         }
                     }
                 }
             }
             result.eventos.evtEnt1Inativa = "";
-            foreach (ListViewItem item4 in formEvtAct.listViewEvtAct.Items)
+            foreach (ListViewItem item in formEvtAct.listViewEvtAct.Items)
             {
-                if (item4.Text == FormEvtAct.eventos.ICON_ST_I[3])
+                if (item.Text == FormEvtAct.eventos.ICON_ST_I[3])
                 {
-                    for (int l = 0; l < FormEvtAct.acoes.ICON_ST_I.Length; l++)
+                    for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
                     {
-                        if (item4.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[l] && !result.eventos.evtEnt1Inativa.Contains("ac" + l + ","))
+                        if (item.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[i] && !result.eventos.evtEnt1Inativa.Contains("ac" + i + ","))
                         {
-                            result.eventos.evtEnt1Inativa = result.eventos.evtEnt1Inativa + "ac" + l + ",";
+                            result.eventos.evtEnt1Inativa = result.eventos.evtEnt1Inativa + "ac" + i + ",";
                         }
                     }
                 }
             }
             result.eventos.evtEnt2Ativa = "";
-            foreach (ListViewItem item5 in formEvtAct.listViewEvtAct.Items)
+            foreach (ListViewItem item in formEvtAct.listViewEvtAct.Items)
             {
-                if (item5.Text == FormEvtAct.eventos.ICON_ST_I[4])
+                if (item.Text == FormEvtAct.eventos.ICON_ST_I[4])
                 {
-                    for (int m = 0; m < FormEvtAct.acoes.ICON_ST_I.Length; m++)
+                    for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
                     {
-                        if (item5.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[m] && !result.eventos.evtEnt2Ativa.Contains("ac" + m + ","))
+                        if (item.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[i] && !result.eventos.evtEnt2Ativa.Contains("ac" + i + ","))
                         {
-                            result.eventos.evtEnt2Ativa = result.eventos.evtEnt2Ativa + "ac" + m + ",";
+                            result.eventos.evtEnt2Ativa = result.eventos.evtEnt2Ativa + "ac" + i + ",";
                         }
                     }
                 }
             }
             result.eventos.evtEnt2Inativa = "";
-            foreach (ListViewItem item6 in formEvtAct.listViewEvtAct.Items)
+            foreach (ListViewItem item in formEvtAct.listViewEvtAct.Items)
             {
-                if (item6.Text == FormEvtAct.eventos.ICON_ST_I[5])
+                if (item.Text == FormEvtAct.eventos.ICON_ST_I[5])
                 {
-                    for (int n = 0; n < FormEvtAct.acoes.ICON_ST_I.Length; n++)
+                    for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
                     {
-                        if (item6.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[n] && !result.eventos.evtEnt2Inativa.Contains("ac" + n + ","))
+                        if (item.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[i] && !result.eventos.evtEnt2Inativa.Contains("ac" + i + ","))
                         {
-                            result.eventos.evtEnt2Inativa = result.eventos.evtEnt2Inativa + "ac" + n + ",";
+                            result.eventos.evtEnt2Inativa = result.eventos.evtEnt2Inativa + "ac" + i + ",";
                         }
                     }
                 }
             }
             result.eventos.evtEnt3Ativa = "";
-            foreach (ListViewItem item7 in formEvtAct.listViewEvtAct.Items)
+            foreach (ListViewItem item in formEvtAct.listViewEvtAct.Items)
             {
-                if (item7.Text == FormEvtAct.eventos.ICON_ST_I[6])
+                if (item.Text == FormEvtAct.eventos.ICON_ST_I[6])
                 {
-                    for (int num = 0; num < FormEvtAct.acoes.ICON_ST_I.Length; num++)
+                    for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
                     {
-                        if (item7.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[num] && !result.eventos.evtEnt3Ativa.Contains("ac" + num + ","))
+                        if (item.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[i] && !result.eventos.evtEnt3Ativa.Contains("ac" + i + ","))
                         {
-                            result.eventos.evtEnt3Ativa = result.eventos.evtEnt3Ativa + "ac" + num + ",";
+                            result.eventos.evtEnt3Ativa = result.eventos.evtEnt3Ativa + "ac" + i + ",";
                         }
                     }
                 }
             }
             result.eventos.evtEnt3Inativa = "";
-            foreach (ListViewItem item8 in formEvtAct.listViewEvtAct.Items)
+            foreach (ListViewItem item in formEvtAct.listViewEvtAct.Items)
             {
-                if (item8.Text == FormEvtAct.eventos.ICON_ST_I[7])
+                if (item.Text == FormEvtAct.eventos.ICON_ST_I[7])
                 {
-                    for (int num2 = 0; num2 < FormEvtAct.acoes.ICON_ST_I.Length; num2++)
+                    for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
                     {
-                        if (item8.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[num2] && !result.eventos.evtEnt3Inativa.Contains("ac" + num2 + ","))
+                        if (item.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[i] && !result.eventos.evtEnt3Inativa.Contains("ac" + i + ","))
                         {
-                            result.eventos.evtEnt3Inativa = result.eventos.evtEnt3Inativa + "ac" + num2 + ",";
+                            result.eventos.evtEnt3Inativa = result.eventos.evtEnt3Inativa + "ac" + i + ",";
                         }
                     }
                 }
             }
             result.eventos.evtADChigh = "";
-            foreach (ListViewItem item9 in formEvtAct.listViewEvtAct.Items)
+            foreach (ListViewItem item in formEvtAct.listViewEvtAct.Items)
             {
-                if (item9.Text == FormEvtAct.eventos.ICON_ST_I[8])
+                if (item.Text == FormEvtAct.eventos.ICON_ST_I[8])
                 {
-                    for (int num3 = 0; num3 < FormEvtAct.acoes.ICON_ST_I.Length; num3++)
+                    for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
                     {
-                        if (item9.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[num3] && !result.eventos.evtADChigh.Contains("ac" + num3 + ","))
+                        if (item.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[i] && !result.eventos.evtADChigh.Contains("ac" + i + ","))
                         {
-                            result.eventos.evtADChigh = result.eventos.evtADChigh + "ac" + num3 + ",";
+                            result.eventos.evtADChigh = result.eventos.evtADChigh + "ac" + i + ",";
                         }
                     }
                 }
             }
             result.eventos.evtADClow = "";
-            foreach (ListViewItem item10 in formEvtAct.listViewEvtAct.Items)
+            foreach (ListViewItem item in formEvtAct.listViewEvtAct.Items)
             {
-                if (item10.Text == FormEvtAct.eventos.ICON_ST_I[9])
+                if (item.Text == FormEvtAct.eventos.ICON_ST_I[9])
                 {
-                    for (int num4 = 0; num4 < FormEvtAct.acoes.ICON_ST_I.Length; num4++)
+                    for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
                     {
-                        if (item10.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[num4] && !result.eventos.evtADClow.Contains("ac" + num4 + ","))
+                        if (item.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[i] && !result.eventos.evtADClow.Contains("ac" + i + ","))
                         {
-                            result.eventos.evtADClow = result.eventos.evtADClow + "ac" + num4 + ",";
+                            result.eventos.evtADClow = result.eventos.evtADClow + "ac" + i + ",";
                         }
                     }
                 }
             }
             result.eventos.evtCurtoSaida1 = "";
-            foreach (ListViewItem item11 in formEvtAct.listViewEvtAct.Items)
+            foreach (ListViewItem item in formEvtAct.listViewEvtAct.Items)
             {
-                if (item11.Text == FormEvtAct.eventos.ICON_ST_I[10])
+                if (item.Text == FormEvtAct.eventos.ICON_ST_I[10])
                 {
-                    for (int num5 = 0; num5 < FormEvtAct.acoes.ICON_ST_I.Length; num5++)
+                    for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
                     {
-                        if (item11.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[num5] && !result.eventos.evtCurtoSaida1.Contains("ac" + num5 + ","))
+                        if (item.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[i] && !result.eventos.evtCurtoSaida1.Contains("ac" + i + ","))
                         {
-                            result.eventos.evtCurtoSaida1 = result.eventos.evtCurtoSaida1 + "ac" + num5 + ",";
+                            result.eventos.evtCurtoSaida1 = result.eventos.evtCurtoSaida1 + "ac" + i + ",";
                         }
                     }
                 }
             }
             result.eventos.evtCurtoSaida2 = "";
-            foreach (ListViewItem item12 in formEvtAct.listViewEvtAct.Items)
+            foreach (ListViewItem item in formEvtAct.listViewEvtAct.Items)
             {
-                if (item12.Text == FormEvtAct.eventos.ICON_ST_I[11])
+                if (item.Text == FormEvtAct.eventos.ICON_ST_I[11])
                 {
-                    for (int num6 = 0; num6 < FormEvtAct.acoes.ICON_ST_I.Length; num6++)
+                    for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
                     {
-                        if (item12.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[num6] && !result.eventos.evtCurtoSaida2.Contains("ac" + num6 + ","))
+                        if (item.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[i] && !result.eventos.evtCurtoSaida2.Contains("ac" + i + ","))
                         {
-                            result.eventos.evtCurtoSaida2 = result.eventos.evtCurtoSaida2 + "ac" + num6 + ",";
+                            result.eventos.evtCurtoSaida2 = result.eventos.evtCurtoSaida2 + "ac" + i + ",";
                         }
                     }
                 }
             }
             result.eventos.evtSaidaCerca = "";
-            foreach (ListViewItem item13 in formEvtAct.listViewEvtAct.Items)
+            foreach (ListViewItem item in formEvtAct.listViewEvtAct.Items)
             {
-                if (item13.Text == FormEvtAct.eventos.ICON_ST_I[12])
+                if (item.Text == FormEvtAct.eventos.ICON_ST_I[12])
                 {
-                    for (int num7 = 0; num7 < FormEvtAct.acoes.ICON_ST_I.Length; num7++)
+                    for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
                     {
-                        if (item13.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[num7] && !result.eventos.evtSaidaCerca.Contains("ac" + num7 + ","))
+                        if (item.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[i] && !result.eventos.evtSaidaCerca.Contains("ac" + i + ","))
                         {
-                            result.eventos.evtSaidaCerca = result.eventos.evtSaidaCerca + "ac" + num7 + ",";
+                            result.eventos.evtSaidaCerca = result.eventos.evtSaidaCerca + "ac" + i + ",";
                         }
                     }
                 }
             }
             result.eventos.evtEntradaCerca = "";
-            foreach (ListViewItem item14 in formEvtAct.listViewEvtAct.Items)
+            foreach (ListViewItem item in formEvtAct.listViewEvtAct.Items)
             {
-                if (item14.Text == FormEvtAct.eventos.ICON_ST_I[13])
+                if (item.Text == FormEvtAct.eventos.ICON_ST_I[13])
                 {
-                    for (int num8 = 0; num8 < FormEvtAct.acoes.ICON_ST_I.Length; num8++)
+                    for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
                     {
-                        if (item14.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[num8] && !result.eventos.evtEntradaCerca.Contains("ac" + num8 + ","))
+                        if (item.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[i] && !result.eventos.evtEntradaCerca.Contains("ac" + i + ","))
                         {
-                            result.eventos.evtEntradaCerca = result.eventos.evtEntradaCerca + "ac" + num8 + ",";
+                            result.eventos.evtEntradaCerca = result.eventos.evtEntradaCerca + "ac" + i + ",";
                         }
                     }
                 }
             }
             result.eventos.evtLimiteDados = "";
-            foreach (ListViewItem item15 in formEvtAct.listViewEvtAct.Items)
+            foreach (ListViewItem item in formEvtAct.listViewEvtAct.Items)
             {
-                if (item15.Text == FormEvtAct.eventos.ICON_ST_I[14])
+                if (item.Text == FormEvtAct.eventos.ICON_ST_I[14])
                 {
-                    for (int num9 = 0; num9 < FormEvtAct.acoes.ICON_ST_I.Length; num9++)
+                    for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
                     {
-                        if (item15.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[num9] && !result.eventos.evtLimiteDados.Contains("ac" + num9 + ","))
+                        if (item.SubItems[1].Text == FormEvtAct.acoes.ICON_ST_I[i] && !result.eventos.evtLimiteDados.Contains("ac" + i + ","))
                         {
-                            result.eventos.evtLimiteDados = result.eventos.evtLimiteDados + "ac" + num9 + ",";
+                            result.eventos.evtLimiteDados = result.eventos.evtLimiteDados + "ac" + i + ",";
                         }
                     }
                 }
@@ -1046,7 +1042,7 @@ namespace ICON_ST_I_Setup_Tool
             inidata["PARAMETROS"]["PeriodMsgQueue"] = parameters.filaSerialPeriod.ToString();
             inidata["PARAMETROS"]["ModoQueue"] = parameters.filaSerialMode.ToString();
             // SelecProtocolo is always written as 1, whatever protocolo holds.
-            inidata["PARAMETROS"]["SelecProtocolo"] = 1.ToString();
+            inidata["PARAMETROS"]["SelecProtocolo"] = "1";
             inidata["PARAMETROS"]["PeriodMsgQueueIridium"] = parameters.filaSatelitalPeriod.ToString();
             inidata["PARAMETROS"]["LimDadosIrid"] = parameters.comunicLimitDados.ToString();
             inidata["PARAMETROS"]["QuantLogEvt"] = parameters.LogEvtQuant.ToString();
@@ -1073,11 +1069,9 @@ namespace ICON_ST_I_Setup_Tool
         public void Write_Table_To_UI(Eventos eventos)
         {
             listViewClear(formEvtAct.listViewEvtAct);
-            string text = null;
             for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                text = eventos.evtIgnAtiva;
-                if (text != null && text.Contains("ac" + i + ","))
+                if (eventos.evtIgnAtiva != null && eventos.evtIgnAtiva.Contains("ac" + i + ","))
                 {
                     ListViewItem item = new ListViewItem(new string[2]
                     {
@@ -1087,186 +1081,172 @@ namespace ICON_ST_I_Setup_Tool
                     listViewAdd(formEvtAct.listViewEvtAct, item);
                 }
             }
-            for (int j = 0; j < FormEvtAct.acoes.ICON_ST_I.Length; j++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                text = eventos.evtIgnInativa;
-                if (text != null && text.Contains("ac" + j + ","))
+                if (eventos.evtIgnInativa != null && eventos.evtIgnInativa.Contains("ac" + i + ","))
                 {
-                    ListViewItem item2 = new ListViewItem(new string[2]
+                    ListViewItem item = new ListViewItem(new string[2]
                     {
                         FormEvtAct.eventos.ICON_ST_I[1],
-                        FormEvtAct.acoes.ICON_ST_I[j]
+                        FormEvtAct.acoes.ICON_ST_I[i]
                     }, -1);
-                    listViewAdd(formEvtAct.listViewEvtAct, item2);
+                    listViewAdd(formEvtAct.listViewEvtAct, item);
                 }
             }
-            for (int k = 0; k < FormEvtAct.acoes.ICON_ST_I.Length; k++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                text = eventos.evtEnt1Ativa;
-                if (text != null && text.Contains("ac" + k + ","))
+                if (eventos.evtEnt1Ativa != null && eventos.evtEnt1Ativa.Contains("ac" + i + ","))
                 {
-                    ListViewItem item3 = new ListViewItem(new string[2]
+                    ListViewItem item = new ListViewItem(new string[2]
                     {
                         FormEvtAct.eventos.ICON_ST_I[2],
-                        FormEvtAct.acoes.ICON_ST_I[k]
+                        FormEvtAct.acoes.ICON_ST_I[i]
                     }, -1);
-                    listViewAdd(formEvtAct.listViewEvtAct, item3);
+                    listViewAdd(formEvtAct.listViewEvtAct, item);
                 }
             }
-            for (int l = 0; l < FormEvtAct.acoes.ICON_ST_I.Length; l++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                text = eventos.evtEnt1Inativa;
-                if (text != null && text.Contains("ac" + l + ","))
+                if (eventos.evtEnt1Inativa != null && eventos.evtEnt1Inativa.Contains("ac" + i + ","))
                 {
-                    ListViewItem item4 = new ListViewItem(new string[2]
+                    ListViewItem item = new ListViewItem(new string[2]
                     {
                         FormEvtAct.eventos.ICON_ST_I[3],
-                        FormEvtAct.acoes.ICON_ST_I[l]
+                        FormEvtAct.acoes.ICON_ST_I[i]
                     }, -1);
-                    listViewAdd(formEvtAct.listViewEvtAct, item4);
+                    listViewAdd(formEvtAct.listViewEvtAct, item);
                 }
             }
-            for (int m = 0; m < FormEvtAct.acoes.ICON_ST_I.Length; m++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                text = eventos.evtEnt2Ativa;
-                if (text != null && text.Contains("ac" + m + ","))
+                if (eventos.evtEnt2Ativa != null && eventos.evtEnt2Ativa.Contains("ac" + i + ","))
                 {
-                    ListViewItem item5 = new ListViewItem(new string[2]
+                    ListViewItem item = new ListViewItem(new string[2]
                     {
                         FormEvtAct.eventos.ICON_ST_I[4],
-                        FormEvtAct.acoes.ICON_ST_I[m]
+                        FormEvtAct.acoes.ICON_ST_I[i]
                     }, -1);
-                    listViewAdd(formEvtAct.listViewEvtAct, item5);
+                    listViewAdd(formEvtAct.listViewEvtAct, item);
                 }
             }
-            for (int n = 0; n < FormEvtAct.acoes.ICON_ST_I.Length; n++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                text = eventos.evtEnt2Inativa;
-                if (text != null && text.Contains("ac" + n + ","))
+                if (eventos.evtEnt2Inativa != null && eventos.evtEnt2Inativa.Contains("ac" + i + ","))
                 {
-                    ListViewItem item6 = new ListViewItem(new string[2]
+                    ListViewItem item = new ListViewItem(new string[2]
                     {
                         FormEvtAct.eventos.ICON_ST_I[5],
-                        FormEvtAct.acoes.ICON_ST_I[n]
+                        FormEvtAct.acoes.ICON_ST_I[i]
                     }, -1);
-                    listViewAdd(formEvtAct.listViewEvtAct, item6);
+                    listViewAdd(formEvtAct.listViewEvtAct, item);
                 }
             }
-            for (int num = 0; num < FormEvtAct.acoes.ICON_ST_I.Length; num++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                text = eventos.evtEnt3Ativa;
-                if (text != null && text.Contains("ac" + num + ","))
+                if (eventos.evtEnt3Ativa != null && eventos.evtEnt3Ativa.Contains("ac" + i + ","))
                 {
-                    ListViewItem item7 = new ListViewItem(new string[2]
+                    ListViewItem item = new ListViewItem(new string[2]
                     {
                         FormEvtAct.eventos.ICON_ST_I[6],
-                        FormEvtAct.acoes.ICON_ST_I[num]
+                        FormEvtAct.acoes.ICON_ST_I[i]
                     }, -1);
-                    listViewAdd(formEvtAct.listViewEvtAct, item7);
+                    listViewAdd(formEvtAct.listViewEvtAct, item);
                 }
             }
-            for (int num2 = 0; num2 < FormEvtAct.acoes.ICON_ST_I.Length; num2++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                text = eventos.evtEnt3Inativa;
-                if (text != null && text.Contains("ac" + num2 + ","))
+                if (eventos.evtEnt3Inativa != null && eventos.evtEnt3Inativa.Contains("ac" + i + ","))
                 {
-                    ListViewItem item8 = new ListViewItem(new string[2]
+                    ListViewItem item = new ListViewItem(new string[2]
                     {
                         FormEvtAct.eventos.ICON_ST_I[7],
-                        FormEvtAct.acoes.ICON_ST_I[num2]
+                        FormEvtAct.acoes.ICON_ST_I[i]
                     }, -1);
-                    listViewAdd(formEvtAct.listViewEvtAct, item8);
+                    listViewAdd(formEvtAct.listViewEvtAct, item);
                 }
             }
-            for (int num3 = 0; num3 < FormEvtAct.acoes.ICON_ST_I.Length; num3++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                text = eventos.evtADChigh;
-                if (text != null && text.Contains("ac" + num3 + ","))
+                if (eventos.evtADChigh != null && eventos.evtADChigh.Contains("ac" + i + ","))
                 {
-                    ListViewItem item9 = new ListViewItem(new string[2]
+                    ListViewItem item = new ListViewItem(new string[2]
                     {
                         FormEvtAct.eventos.ICON_ST_I[8],
-                        FormEvtAct.acoes.ICON_ST_I[num3]
+                        FormEvtAct.acoes.ICON_ST_I[i]
                     }, -1);
-                    listViewAdd(formEvtAct.listViewEvtAct, item9);
+                    listViewAdd(formEvtAct.listViewEvtAct, item);
                 }
             }
-            for (int num4 = 0; num4 < FormEvtAct.acoes.ICON_ST_I.Length; num4++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                text = eventos.evtADClow;
-                if (text != null && text.Contains("ac" + num4 + ","))
+                if (eventos.evtADClow != null && eventos.evtADClow.Contains("ac" + i + ","))
                 {
-                    ListViewItem item10 = new ListViewItem(new string[2]
+                    ListViewItem item = new ListViewItem(new string[2]
                     {
                         FormEvtAct.eventos.ICON_ST_I[9],
-                        FormEvtAct.acoes.ICON_ST_I[num4]
+                        FormEvtAct.acoes.ICON_ST_I[i]
                     }, -1);
-                    listViewAdd(formEvtAct.listViewEvtAct, item10);
+                    listViewAdd(formEvtAct.listViewEvtAct, item);
                 }
             }
-            for (int num5 = 0; num5 < FormEvtAct.acoes.ICON_ST_I.Length; num5++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                text = eventos.evtCurtoSaida1;
-                if (text != null && text.Contains("ac" + num5 + ","))
+                if (eventos.evtCurtoSaida1 != null && eventos.evtCurtoSaida1.Contains("ac" + i + ","))
                 {
-                    ListViewItem item11 = new ListViewItem(new string[2]
+                    ListViewItem item = new ListViewItem(new string[2]
                     {
                         FormEvtAct.eventos.ICON_ST_I[10],
-                        FormEvtAct.acoes.ICON_ST_I[num5]
+                        FormEvtAct.acoes.ICON_ST_I[i]
                     }, -1);
-                    listViewAdd(formEvtAct.listViewEvtAct, item11);
+                    listViewAdd(formEvtAct.listViewEvtAct, item);
                 }
             }
-            for (int num6 = 0; num6 < FormEvtAct.acoes.ICON_ST_I.Length; num6++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                text = eventos.evtCurtoSaida2;
-                if (text != null && text.Contains("ac" + num6 + ","))
+                if (eventos.evtCurtoSaida2 != null && eventos.evtCurtoSaida2.Contains("ac" + i + ","))
                 {
-                    ListViewItem item12 = new ListViewItem(new string[2]
+                    ListViewItem item = new ListViewItem(new string[2]
                     {
                         FormEvtAct.eventos.ICON_ST_I[11],
-                        FormEvtAct.acoes.ICON_ST_I[num6]
+                        FormEvtAct.acoes.ICON_ST_I[i]
                     }, -1);
-                    listViewAdd(formEvtAct.listViewEvtAct, item12);
+                    listViewAdd(formEvtAct.listViewEvtAct, item);
                 }
             }
-            for (int num7 = 0; num7 < FormEvtAct.acoes.ICON_ST_I.Length; num7++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                text = eventos.evtSaidaCerca;
-                if (text != null && text.Contains("ac" + num7 + ","))
+                if (eventos.evtSaidaCerca != null && eventos.evtSaidaCerca.Contains("ac" + i + ","))
                 {
-                    ListViewItem item13 = new ListViewItem(new string[2]
+                    ListViewItem item = new ListViewItem(new string[2]
                     {
                         FormEvtAct.eventos.ICON_ST_I[12],
-                        FormEvtAct.acoes.ICON_ST_I[num7]
+                        FormEvtAct.acoes.ICON_ST_I[i]
                     }, -1);
-                    listViewAdd(formEvtAct.listViewEvtAct, item13);
+                    listViewAdd(formEvtAct.listViewEvtAct, item);
                 }
             }
-            for (int num8 = 0; num8 < FormEvtAct.acoes.ICON_ST_I.Length; num8++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                text = eventos.evtEntradaCerca;
-                if (text != null && text.Contains("ac" + num8 + ","))
+                if (eventos.evtEntradaCerca != null && eventos.evtEntradaCerca.Contains("ac" + i + ","))
                 {
-                    ListViewItem item14 = new ListViewItem(new string[2]
+                    ListViewItem item = new ListViewItem(new string[2]
                     {
                         FormEvtAct.eventos.ICON_ST_I[13],
-                        FormEvtAct.acoes.ICON_ST_I[num8]
+                        FormEvtAct.acoes.ICON_ST_I[i]
                     }, -1);
-                    listViewAdd(formEvtAct.listViewEvtAct, item14);
+                    listViewAdd(formEvtAct.listViewEvtAct, item);
                 }
             }
-            for (int num9 = 0; num9 < FormEvtAct.acoes.ICON_ST_I.Length; num9++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                text = eventos.evtLimiteDados;
-                if (text != null && text.Contains("ac" + num9 + ","))
+                if (eventos.evtLimiteDados != null && eventos.evtLimiteDados.Contains("ac" + i + ","))
                 {
-                    ListViewItem item15 = new ListViewItem(new string[2]
+                    ListViewItem item = new ListViewItem(new string[2]
                     {
                         FormEvtAct.eventos.ICON_ST_I[14],
-                        FormEvtAct.acoes.ICON_ST_I[num9]
+                        FormEvtAct.acoes.ICON_ST_I[i]
                     }, -1);
-                    listViewAdd(formEvtAct.listViewEvtAct, item15);
+                    listViewAdd(formEvtAct.listViewEvtAct, item);
                 }
             }
         }
@@ -1560,8 +1540,7 @@ namespace ICON_ST_I_Setup_Tool
         {
             try
             {
-                string text = buttonSerialConnect.Text;
-                if (text == "Conectar")
+                if (buttonSerialConnect.Text == "Conectar")
                 {
                     // The baud rate is parsed from the combo text, so the items in
                     // comboBoxBaudRate must be plain integers.
@@ -1593,13 +1572,13 @@ namespace ICON_ST_I_Setup_Tool
                     // after the write counts.
                     manualReset[REPORT].Reset();
                     serial.Write(array, 0, array.Length);
-                    bool flag = false;
+                    bool infoAnswered = false;
                     // The handshake reply is awaited for at most 10 × 100 ms, about 1 s. The loop
                     // ends early as soon as the report event is set.
                     for (int i = 0; i < 10; i++)
                     {
-                        flag = manualReset[REPORT].WaitOne(100);
-                        if (flag)
+                        infoAnswered = manualReset[REPORT].WaitOne(100);
+                        if (infoAnswered)
                         {
                             break;
                         }
@@ -1616,11 +1595,11 @@ namespace ICON_ST_I_Setup_Tool
                     array = leaf232.Format_Message(cmd);
                     manualReset[REPORT].Reset();
                     serial.Write(array, 0, array.Length);
-                    bool flag2 = false;
+                    bool versionAnswered = false;
                     for (int j = 0; j < 10; j++)
                     {
-                        flag2 = manualReset[REPORT].WaitOne(100);
-                        if (flag2)
+                        versionAnswered = manualReset[REPORT].WaitOne(100);
+                        if (versionAnswered)
                         {
                             break;
                         }
@@ -1635,11 +1614,11 @@ namespace ICON_ST_I_Setup_Tool
                     array = leaf232.Format_Message(cmd);
                     manualReset[REPORT].Reset();
                     serial.Write(array, 0, array.Length);
-                    bool flag3 = false;
+                    bool imeiAnswered = false;
                     for (int k = 0; k < 10; k++)
                     {
-                        flag3 = manualReset[REPORT].WaitOne(100);
-                        if (flag3)
+                        imeiAnswered = manualReset[REPORT].WaitOne(100);
+                        if (imeiAnswered)
                         {
                             break;
                         }
@@ -1650,7 +1629,7 @@ namespace ICON_ST_I_Setup_Tool
                     manualReset[REPORT].Reset();
                     // The single & evaluates all three flags. The connection counts as established
                     // only if all three requests were answered.
-                    if (flag3 & flag & flag2)
+                    if (imeiAnswered & infoAnswered & versionAnswered)
                     {
                         deviceConnectionUI(enabled: true);
                     }
@@ -1752,8 +1731,7 @@ namespace ICON_ST_I_Setup_Tool
 
         private void sobreToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string text = "Versão " + Convert.ToString(VERSION_MAJOR);
-            formSobre.labelVersion.Text = text;
+            formSobre.labelVersion.Text = "Versão " + Convert.ToString(VERSION_MAJOR);
             formSobre.ShowDialog();
         }
 
@@ -1955,22 +1933,22 @@ namespace ICON_ST_I_Setup_Tool
             cmd.Cmd = (ushort)Leaf232.cmdList.ConfigParams;
             cmd.Data_len = 0;
             byte[] array = leaf232.Format_Message(cmd);
-            bool flag = false;
+            bool parametersReceived = false;
             manualReset[REPORT].Reset();
             serial.Write(array, 0, array.Length);
             // The parameter read is awaited for at most 30 × 100 ms, about 3 s. There is no
             // DoEvents inside this loop, so the window does not repaint while it waits.
             for (int i = 0; i < 30; i++)
             {
-                flag = manualReset[REPORT].WaitOne(100);
-                if (flag)
+                parametersReceived = manualReset[REPORT].WaitOne(100);
+                if (parametersReceived)
                 {
                     break;
                 }
             }
             Thread.Sleep(100);
             Application.DoEvents();
-            if (!flag)
+            if (!parametersReceived)
             {
                 text += "Erro ao ler parâmetros.\n";
             }
@@ -1984,21 +1962,21 @@ namespace ICON_ST_I_Setup_Tool
             cmd.Cmd = (ushort)Leaf232.cmdList.ConfigTabEvtAct;
             cmd.Data_len = 0;
             array = leaf232.Format_Message(cmd);
-            bool flag2 = false;
+            bool tableReceived = false;
             manualReset[REPORT].Reset();
             serial.Write(array, 0, array.Length);
             // The event table read is awaited for up to about 3 s on the same report event.
-            for (int num = 0; num < 30; num++)
+            for (int i = 0; i < 30; i++)
             {
-                flag2 = manualReset[REPORT].WaitOne(100);
-                if (flag2)
+                tableReceived = manualReset[REPORT].WaitOne(100);
+                if (tableReceived)
                 {
                     break;
                 }
             }
             Thread.Sleep(100);
             Application.DoEvents();
-            if (!flag2)
+            if (!tableReceived)
             {
                 text += "Erro ao ler tabela de eventos de ações.";
             }
@@ -2008,7 +1986,7 @@ namespace ICON_ST_I_Setup_Tool
             }
             // The information box appears only when both reads were answered. Otherwise the same
             // accumulated text is shown as an error.
-            if (flag2 & flag)
+            if (tableReceived & parametersReceived)
             {
                 MessageBox.Show(text, "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -2036,18 +2014,17 @@ namespace ICON_ST_I_Setup_Tool
             buttonEnviarCFG.Enabled = false;
             groupBoxEventosAcoes.Enabled = false;
             groupBoxParametros.Enabled = false;
-            Config config = default(Config);
-            config = Read_Config_From_UI();
-            bool flag = false;
-            bool flag2 = false;
-            bool flag3 = false;
+            Config config = Read_Config_From_UI();
+            bool baudRateChange = false;
+            bool tableAcknowledged = false;
+            bool parametersAcknowledged = false;
             // This compares the baud index chosen for the unit with the index the host is using
             // right now. When they differ, the port is reopened at the new rate once the parameter
             // block has been sent, so the event table that follows goes out at the rate the unit
             // will be using.
             if (config.parameters.comunicBaud != comboBoxBaudRate.SelectedIndex)
             {
-                flag = true;
+                baudRateChange = true;
             }
             Leaf232.Command cmd = default(Leaf232.Command);
             cmd.Msg_type = (byte)Leaf232.msgType.WRITE;
@@ -2101,18 +2078,18 @@ namespace ICON_ST_I_Setup_Tool
             // high byte first. For example, -23.550520 becomes -23550520, which is 0xFE98A7C8 and
             // is sent as FE 98 A7 C8. The cast to int drops any digits beyond the sixth decimal
             // place.
-            int num = (int)(config.parameters.cercaLatitude * 1000000m);
-            cmd.Data[cmd.Data_len++] = (byte)(num >> 24);
-            cmd.Data[cmd.Data_len++] = (byte)(num >> 16);
-            cmd.Data[cmd.Data_len++] = (byte)(num >> 8);
-            cmd.Data[cmd.Data_len++] = (byte)num;
+            int cord = (int)(config.parameters.cercaLatitude * 1000000m);
+            cmd.Data[cmd.Data_len++] = (byte)(cord >> 24);
+            cmd.Data[cmd.Data_len++] = (byte)(cord >> 16);
+            cmd.Data[cmd.Data_len++] = (byte)(cord >> 8);
+            cmd.Data[cmd.Data_len++] = (byte)cord;
             // The longitude uses the same millionths-of-a-degree scaling and byte order as the
-            // latitude above, and reuses num as a scratch value.
-            num = (int)(config.parameters.cercaLongitude * 1000000m);
-            cmd.Data[cmd.Data_len++] = (byte)(num >> 24);
-            cmd.Data[cmd.Data_len++] = (byte)(num >> 16);
-            cmd.Data[cmd.Data_len++] = (byte)(num >> 8);
-            cmd.Data[cmd.Data_len++] = (byte)num;
+            // latitude above, and reuses cord as a scratch value.
+            cord = (int)(config.parameters.cercaLongitude * 1000000m);
+            cmd.Data[cmd.Data_len++] = (byte)(cord >> 24);
+            cmd.Data[cmd.Data_len++] = (byte)(cord >> 16);
+            cmd.Data[cmd.Data_len++] = (byte)(cord >> 8);
+            cmd.Data[cmd.Data_len++] = (byte)cord;
             cmd.Data[cmd.Data_len++] = (byte)(config.parameters.cercaRaio >> 8);
             cmd.Data[cmd.Data_len++] = (byte)config.parameters.cercaRaio;
             cmd.Data[cmd.Data_len++] = config.parameters.cercaEnable;
@@ -2168,14 +2145,14 @@ namespace ICON_ST_I_Setup_Tool
             // The acknowledgement event is reset before writing so that a signal left over from
             // earlier cannot be taken as the reply to this write.
             manualReset[ACK].Reset();
-            flag3 = false;
+            parametersAcknowledged = false;
             serial.Write(array, 0, array.Length);
             // The acknowledgement for the parameter block is awaited for at most 40 × 100 ms,
             // about 4 s. Application.DoEvents keeps the window painting between waits.
             for (int i = 0; i < 40; i++)
             {
-                flag3 = manualReset[ACK].WaitOne(100);
-                if (flag3)
+                parametersAcknowledged = manualReset[ACK].WaitOne(100);
+                if (parametersAcknowledged)
                 {
                     break;
                 }
@@ -2184,7 +2161,7 @@ namespace ICON_ST_I_Setup_Tool
             // The host port is closed, switched to the new rate and reopened before the table is
             // sent. It happens after the parameter wait loop, so the acknowledgement for the
             // parameters is awaited at the old rate.
-            if (flag)
+            if (baudRateChange)
             {
                 serial.Close();
                 // Setting the host combo to the unit's baud index and then parsing its Text relies
@@ -2211,142 +2188,142 @@ namespace ICON_ST_I_Setup_Tool
             // the first event maps to "ac13,", then Data[0] is 1 and the two bytes 0, 13 follow
             // the count block.
             cmd.Data_len = (ushort)FormEvtAct.eventos.ICON_ST_I.Length;
-            for (int j = 0; j < FormEvtAct.acoes.ICON_ST_I.Length; j++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                if (config.eventos.evtIgnAtiva.Contains("ac" + j + ","))
+                if (config.eventos.evtIgnAtiva.Contains("ac" + i + ","))
                 {
                     // The per-event count is kept in the count block at the start of the payload,
                     // while the pair itself is appended at Data_len. Both must change together, or
                     // the unit would read a count that does not match the pairs.
                     cmd.Data[0]++;
                     cmd.Data[cmd.Data_len++] = 0;
-                    cmd.Data[cmd.Data_len++] = (byte)j;
+                    cmd.Data[cmd.Data_len++] = (byte)i;
                 }
             }
-            for (int k = 0; k < FormEvtAct.acoes.ICON_ST_I.Length; k++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                if (config.eventos.evtIgnInativa.Contains("ac" + k + ","))
+                if (config.eventos.evtIgnInativa.Contains("ac" + i + ","))
                 {
                     cmd.Data[1]++;
                     cmd.Data[cmd.Data_len++] = 1;
-                    cmd.Data[cmd.Data_len++] = (byte)k;
+                    cmd.Data[cmd.Data_len++] = (byte)i;
                 }
             }
-            for (int l = 0; l < FormEvtAct.acoes.ICON_ST_I.Length; l++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                if (config.eventos.evtEnt1Ativa.Contains("ac" + l + ","))
+                if (config.eventos.evtEnt1Ativa.Contains("ac" + i + ","))
                 {
                     cmd.Data[2]++;
                     cmd.Data[cmd.Data_len++] = 2;
-                    cmd.Data[cmd.Data_len++] = (byte)l;
+                    cmd.Data[cmd.Data_len++] = (byte)i;
                 }
             }
-            for (int m = 0; m < FormEvtAct.acoes.ICON_ST_I.Length; m++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                if (config.eventos.evtEnt1Inativa.Contains("ac" + m + ","))
+                if (config.eventos.evtEnt1Inativa.Contains("ac" + i + ","))
                 {
                     cmd.Data[3]++;
                     cmd.Data[cmd.Data_len++] = 3;
-                    cmd.Data[cmd.Data_len++] = (byte)m;
+                    cmd.Data[cmd.Data_len++] = (byte)i;
                 }
             }
-            for (int n = 0; n < FormEvtAct.acoes.ICON_ST_I.Length; n++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                if (config.eventos.evtEnt2Ativa.Contains("ac" + n + ","))
+                if (config.eventos.evtEnt2Ativa.Contains("ac" + i + ","))
                 {
                     cmd.Data[4]++;
                     cmd.Data[cmd.Data_len++] = 4;
-                    cmd.Data[cmd.Data_len++] = (byte)n;
+                    cmd.Data[cmd.Data_len++] = (byte)i;
                 }
             }
-            for (int num2 = 0; num2 < FormEvtAct.acoes.ICON_ST_I.Length; num2++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                if (config.eventos.evtEnt2Inativa.Contains("ac" + num2 + ","))
+                if (config.eventos.evtEnt2Inativa.Contains("ac" + i + ","))
                 {
                     cmd.Data[5]++;
                     cmd.Data[cmd.Data_len++] = 5;
-                    cmd.Data[cmd.Data_len++] = (byte)num2;
+                    cmd.Data[cmd.Data_len++] = (byte)i;
                 }
             }
-            for (int num3 = 0; num3 < FormEvtAct.acoes.ICON_ST_I.Length; num3++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                if (config.eventos.evtEnt3Ativa.Contains("ac" + num3 + ","))
+                if (config.eventos.evtEnt3Ativa.Contains("ac" + i + ","))
                 {
                     cmd.Data[6]++;
                     cmd.Data[cmd.Data_len++] = 6;
-                    cmd.Data[cmd.Data_len++] = (byte)num3;
+                    cmd.Data[cmd.Data_len++] = (byte)i;
                 }
             }
-            for (int num4 = 0; num4 < FormEvtAct.acoes.ICON_ST_I.Length; num4++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                if (config.eventos.evtEnt3Inativa.Contains("ac" + num4 + ","))
+                if (config.eventos.evtEnt3Inativa.Contains("ac" + i + ","))
                 {
                     cmd.Data[7]++;
                     cmd.Data[cmd.Data_len++] = 7;
-                    cmd.Data[cmd.Data_len++] = (byte)num4;
+                    cmd.Data[cmd.Data_len++] = (byte)i;
                 }
             }
-            for (int num5 = 0; num5 < FormEvtAct.acoes.ICON_ST_I.Length; num5++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                if (config.eventos.evtADChigh.Contains("ac" + num5 + ","))
+                if (config.eventos.evtADChigh.Contains("ac" + i + ","))
                 {
                     cmd.Data[8]++;
                     cmd.Data[cmd.Data_len++] = 8;
-                    cmd.Data[cmd.Data_len++] = (byte)num5;
+                    cmd.Data[cmd.Data_len++] = (byte)i;
                 }
             }
-            for (int num6 = 0; num6 < FormEvtAct.acoes.ICON_ST_I.Length; num6++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                if (config.eventos.evtADClow.Contains("ac" + num6 + ","))
+                if (config.eventos.evtADClow.Contains("ac" + i + ","))
                 {
                     cmd.Data[9]++;
                     cmd.Data[cmd.Data_len++] = 9;
-                    cmd.Data[cmd.Data_len++] = (byte)num6;
+                    cmd.Data[cmd.Data_len++] = (byte)i;
                 }
             }
-            for (int num7 = 0; num7 < FormEvtAct.acoes.ICON_ST_I.Length; num7++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                if (config.eventos.evtCurtoSaida1.Contains("ac" + num7 + ","))
+                if (config.eventos.evtCurtoSaida1.Contains("ac" + i + ","))
                 {
                     cmd.Data[10]++;
                     cmd.Data[cmd.Data_len++] = 10;
-                    cmd.Data[cmd.Data_len++] = (byte)num7;
+                    cmd.Data[cmd.Data_len++] = (byte)i;
                 }
             }
-            for (int num8 = 0; num8 < FormEvtAct.acoes.ICON_ST_I.Length; num8++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                if (config.eventos.evtCurtoSaida2.Contains("ac" + num8 + ","))
+                if (config.eventos.evtCurtoSaida2.Contains("ac" + i + ","))
                 {
                     cmd.Data[11]++;
                     cmd.Data[cmd.Data_len++] = 11;
-                    cmd.Data[cmd.Data_len++] = (byte)num8;
+                    cmd.Data[cmd.Data_len++] = (byte)i;
                 }
             }
-            for (int num9 = 0; num9 < FormEvtAct.acoes.ICON_ST_I.Length; num9++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                if (config.eventos.evtSaidaCerca.Contains("ac" + num9 + ","))
+                if (config.eventos.evtSaidaCerca.Contains("ac" + i + ","))
                 {
                     cmd.Data[12]++;
                     cmd.Data[cmd.Data_len++] = 12;
-                    cmd.Data[cmd.Data_len++] = (byte)num9;
+                    cmd.Data[cmd.Data_len++] = (byte)i;
                 }
             }
-            for (int num10 = 0; num10 < FormEvtAct.acoes.ICON_ST_I.Length; num10++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                if (config.eventos.evtEntradaCerca.Contains("ac" + num10 + ","))
+                if (config.eventos.evtEntradaCerca.Contains("ac" + i + ","))
                 {
                     cmd.Data[13]++;
                     cmd.Data[cmd.Data_len++] = 13;
-                    cmd.Data[cmd.Data_len++] = (byte)num10;
+                    cmd.Data[cmd.Data_len++] = (byte)i;
                 }
             }
-            for (int num11 = 0; num11 < FormEvtAct.acoes.ICON_ST_I.Length; num11++)
+            for (int i = 0; i < FormEvtAct.acoes.ICON_ST_I.Length; i++)
             {
-                if (config.eventos.evtLimiteDados.Contains("ac" + num11 + ","))
+                if (config.eventos.evtLimiteDados.Contains("ac" + i + ","))
                 {
                     cmd.Data[14]++;
                     cmd.Data[cmd.Data_len++] = 14;
-                    cmd.Data[cmd.Data_len++] = (byte)num11;
+                    cmd.Data[cmd.Data_len++] = (byte)i;
                 }
             }
             // As with the parameter block, Data is trimmed to the count bytes plus the appended
@@ -2355,13 +2332,13 @@ namespace ICON_ST_I_Setup_Tool
             array = leaf232.Format_Message(cmd);
             manualReset[ACK].Reset();
             serial.Write(array, 0, array.Length);
-            flag2 = false;
+            tableAcknowledged = false;
             // The acknowledgement for the event table is awaited for at most 20 × 100 ms, about 2
             // s.
-            for (int num12 = 0; num12 < 20; num12++)
+            for (int i = 0; i < 20; i++)
             {
-                flag2 = manualReset[ACK].WaitOne(100);
-                if (flag2)
+                tableAcknowledged = manualReset[ACK].WaitOne(100);
+                if (tableAcknowledged)
                 {
                     break;
                 }
@@ -2373,11 +2350,11 @@ namespace ICON_ST_I_Setup_Tool
             // text stays null only if both writes were acknowledged. Either failure appends its
             // own line, and the error box shows both lines when both fail.
             string text = null;
-            if (!flag3)
+            if (!parametersAcknowledged)
             {
                 text += "Erro ao configurar parâmetros\n!";
             }
-            if (!flag2)
+            if (!tableAcknowledged)
             {
                 text += "Erro ao configurar tabela de eventos e ações!";
             }

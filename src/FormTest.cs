@@ -97,17 +97,17 @@ namespace ICON_ST_I_Setup_Tool
         {
             manualReset[FormICON.REPORT].Reset();
             enviarComando(Leaf232.cmdList.ReqVersFwHw, Leaf232.msgType.READ);
-            bool flag = false;
+            bool answered = false;
             for (int i = 0; i < 10; i++)
             {
-                flag = manualReset[FormICON.REPORT].WaitOne(100);
-                if (flag)
+                answered = manualReset[FormICON.REPORT].WaitOne(100);
+                if (answered)
                 {
                     break;
                 }
                 Application.DoEvents();
             }
-            if (flag)
+            if (answered)
             {
                 reportEventHandler("Comunicação OK");
             }

@@ -135,13 +135,13 @@ namespace ICON_ST_I_Setup_Tool
                 }
                 // The unit restarts with the new firmware and then reports EvtFirmware 3; this is
                 // awaited for at most 100 × 100 ms, about 10 s.
-                bool flag = false;
-                for (int i = 0; i < 100 && !flag; i++)
+                bool confirmed = false;
+                for (int i = 0; i < 100 && !confirmed; i++)
                 {
-                    flag = manualReset[2].WaitOne(100);
+                    confirmed = manualReset[2].WaitOne(100);
                     Application.DoEvents();
                 }
-                if (!flag)
+                if (!confirmed)
                 {
                     return "O equipamento não confirmou o novo firmware";
                 }
