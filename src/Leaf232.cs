@@ -155,15 +155,15 @@ namespace ICON_ST_I_Setup_Tool
         /// </summary>
         public static ushort Calc_CRC(byte[] frame)
         {
-            ushort teste;
+            ushort dado;
             ushort Crc_value = 0;
             for (int i = 1; i < frame.Length - 3; i++)
             {
                 /* Compute the message CRC */
-                teste = frame[i];
+                dado = frame[i];
                 for (int nCounter = 0; nCounter < 8; nCounter++)
                 {
-                    if (((((teste & 0xFF) << (nCounter + 8)) ^ Crc_value) & 0x8000) != 0)
+                    if (((((dado & 0xFF) << (nCounter + 8)) ^ Crc_value) & 0x8000) != 0)
                     {
                         Crc_value <<= 1;
                         Crc_value ^= 0x1021;
@@ -656,27 +656,27 @@ namespace ICON_ST_I_Setup_Tool
                                     timestamp += rx_frame.Rx_cmd.Data[3];
                                     datetimeGPS = UnixTimeStampToDateTime(timestamp);
 
-                                    timestamp = rx_frame.Rx_cmd.Data[4];
-                                    timestamp <<= 8;
-                                    timestamp += rx_frame.Rx_cmd.Data[5];
-                                    timestamp <<= 8;
-                                    timestamp += rx_frame.Rx_cmd.Data[6];
-                                    timestamp <<= 8;
-                                    timestamp += rx_frame.Rx_cmd.Data[7];
+                                    int cord = rx_frame.Rx_cmd.Data[4];
+                                    cord <<= 8;
+                                    cord += rx_frame.Rx_cmd.Data[5];
+                                    cord <<= 8;
+                                    cord += rx_frame.Rx_cmd.Data[6];
+                                    cord <<= 8;
+                                    cord += rx_frame.Rx_cmd.Data[7];
                                     // Coordinates are signed 32-bit big-endian values in
                                     // millionths of a degree. For example, 0xFE9F1A3C (-23127492)
                                     // gives -23.127492°. The value is assembled in an int, so the
                                     // top bit yields the negative sign.
-                                    latitude = (decimal)timestamp / 1000000;
+                                    latitude = (decimal)cord / 1000000;
 
-                                    timestamp = rx_frame.Rx_cmd.Data[8];
-                                    timestamp <<= 8;
-                                    timestamp += rx_frame.Rx_cmd.Data[9];
-                                    timestamp <<= 8;
-                                    timestamp += rx_frame.Rx_cmd.Data[10];
-                                    timestamp <<= 8;
-                                    timestamp += rx_frame.Rx_cmd.Data[11];
-                                    longitude = (decimal)(timestamp) / 1000000;
+                                    cord = rx_frame.Rx_cmd.Data[8];
+                                    cord <<= 8;
+                                    cord += rx_frame.Rx_cmd.Data[9];
+                                    cord <<= 8;
+                                    cord += rx_frame.Rx_cmd.Data[10];
+                                    cord <<= 8;
+                                    cord += rx_frame.Rx_cmd.Data[11];
+                                    longitude = (decimal)cord / 1000000;
 
                                     string strFeedback = "Último posicionamento: ";
                                     strFeedback += "(" + datetimeGPS.ToString();
