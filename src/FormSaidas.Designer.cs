@@ -44,7 +44,7 @@ namespace ICON_ST_I_Setup_Tool
             this.labelSaida1PeriodBloqUnit = new System.Windows.Forms.Label();
             this.labelSaida1PeriodBloq = new System.Windows.Forms.Label();
             this.numericUpDownSaida1PeriodBloq = new System.Windows.Forms.NumericUpDown();
-            this.buttonEvtActClose = new System.Windows.Forms.Button();
+            this.buttonSaidasClose = new System.Windows.Forms.Button();
             this.toolTipSaidas = new System.Windows.Forms.ToolTip(this.components);
             this.groupBoxSaidas.SuspendLayout();
             this.groupBoxSaida2.SuspendLayout();
@@ -372,17 +372,17 @@ namespace ICON_ST_I_Setup_Tool
             this.numericUpDownSaida1PeriodBloq.Click += new System.EventHandler(this.numericUpDownSaida1PeriodBloq_Enter);
             this.numericUpDownSaida1PeriodBloq.Enter += new System.EventHandler(this.numericUpDownSaida1PeriodBloq_Enter);
             // 
-            // buttonEvtActClose
+            // buttonSaidasClose
             // 
-            this.buttonEvtActClose.Font = new System.Drawing.Font("Consolas", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonEvtActClose.Location = new System.Drawing.Point(243, 324);
-            this.buttonEvtActClose.Name = "buttonEvtActClose";
-            this.buttonEvtActClose.Size = new System.Drawing.Size(112, 37);
-            this.buttonEvtActClose.TabIndex = 10;
-            this.buttonEvtActClose.Text = "Fechar";
-            this.toolTipSaidas.SetToolTip(this.buttonEvtActClose, "Clique para fechar");
-            this.buttonEvtActClose.UseVisualStyleBackColor = true;
-            this.buttonEvtActClose.Click += new System.EventHandler(this.buttonEvtActClose_Click);
+            this.buttonSaidasClose.Font = new System.Drawing.Font("Consolas", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonSaidasClose.Location = new System.Drawing.Point(243, 324);
+            this.buttonSaidasClose.Name = "buttonSaidasClose";
+            this.buttonSaidasClose.Size = new System.Drawing.Size(112, 37);
+            this.buttonSaidasClose.TabIndex = 10;
+            this.buttonSaidasClose.Text = "Fechar";
+            this.toolTipSaidas.SetToolTip(this.buttonSaidasClose, "Clique para fechar");
+            this.buttonSaidasClose.UseVisualStyleBackColor = true;
+            this.buttonSaidasClose.Click += new System.EventHandler(this.buttonSaidasClose_Click);
             // 
             // toolTipSaidas
             // 
@@ -395,7 +395,7 @@ namespace ICON_ST_I_Setup_Tool
             this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.BackColor = System.Drawing.Color.WhiteSmoke;
             this.ClientSize = new System.Drawing.Size(602, 364);
-            this.Controls.Add(this.buttonEvtActClose);
+            this.Controls.Add(this.buttonSaidasClose);
             this.Controls.Add(this.groupBoxSaidas);
             this.Font = new System.Drawing.Font("Consolas", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
@@ -447,7 +447,7 @@ namespace ICON_ST_I_Setup_Tool
         public System.Windows.Forms.Label labelSaida2PeriodBloqUnit;
         public System.Windows.Forms.Label labelSaida2PeriodBloq;
         public System.Windows.Forms.NumericUpDown numericUpDownSaida2PeriodBloq;
-        public System.Windows.Forms.Button buttonEvtActClose;
+        public System.Windows.Forms.Button buttonSaidasClose;
         public System.Windows.Forms.ToolTip toolTipSaidas;
     }
 }

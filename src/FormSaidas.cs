@@ -52,7 +52,7 @@ namespace ICON_ST_I_Setup_Tool
             numericUpDownSaida2DutyON.Select(0, numericUpDownSaida2DutyON.Text.Length);
         }
 
-        private void buttonEvtActClose_Click(object sender, EventArgs e)
+        private void buttonSaidasClose_Click(object sender, EventArgs e)
         {
             Close();
         }
